@@ -29,6 +29,13 @@ internal sealed class AppStorage
         { "HorVolume", 0 },
         { "EnvManVolume", 0 },
         { "CueStrVolume", 0 },
+        { "TopMostIndex", 0 },
+        { "MusicSwitch", 0 },
+        { "QiZuLight", 0 },
+        { StringTable.GetString(1169878968), 0 },
+        { StringTable.GetString(1169878739), 0 },
+        { StringTable.GetString(1169881574), 0 },
+        { StringTable.GetString(1169881598), 0 },
     };
 
     /// 最近存储棋型列表文件

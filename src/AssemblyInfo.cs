@@ -21,3 +21,4 @@ using System.Windows.Forms;
 
 [assembly: AssemblyVersion("3.21.1.5")]
 [assembly: AssemblyFileVersion("3.21.1.5")]
+[assembly: InternalsVisibleTo("SGJQ_Main.Tests")]

@@ -1,4 +1,5 @@
 using System;
+using Config;
 using System.IO;
 
 /// <summary>

@@ -1,4 +1,5 @@
 using System;
+using Config;
 using System.ComponentModel;
 using System.Drawing;
 using System.IO;
@@ -487,7 +488,7 @@ public sealed class MainForm : Form
 
     private void pro1_MouseDown(object sender, MouseEventArgs e)
     {
-        Bootstrapper.ahu(this.Handle.ToInt32());
+        Bootstrapper.DragWindow(this.Handle.ToInt32());
     }
 
     private void tempFocusBtn_Enter(object sender, EventArgs e)

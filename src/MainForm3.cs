@@ -118,9 +118,9 @@ public sealed class MainForm3 : Form
             TopMost = true;       //总是激活窗口放在其他窗口上
         }
         // The file named at startup is loaded last, after the cells and the tree exist.
-        if (AppStorage.OpenedFile != null)
+        if (AppStorage.ActiveFolder != null)
         {  //程序入口法的记棋档案解析成员棋子实时图片内部
-            fileWrite(AppStorage.OpenedFile);
+            fileWrite(AppStorage.ActiveFolder);
         }
     }
     private void Form1_Load(object sender, EventArgs e)
@@ -539,7 +539,7 @@ public sealed class MainForm3 : Form
     private void panelTool_MouseDown(object sender, MouseEventArgs e)
     {
         // The form has no border, so this strip and the title label route their mouse-down here.
-        Bootstrapper.ahu(Handle.ToInt32());
+        Bootstrapper.DragWindow(Handle.ToInt32());
     }
     //拖拽接收文件列表
     private void treeView1_DragDrop(object sender, DragEventArgs e)

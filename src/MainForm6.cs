@@ -61,10 +61,10 @@ public sealed class MainForm6 : Form
 	/// </summary>
 	private void MainForm6_FormClosing(object sender, FormClosingEventArgs e)
 	{
-		MainForm.Logger.bjt(StringTable.bpq(1169879018), StringTable.bpq(1169878940), FolderPaths.Count.ToString());
+		MainForm.Logger.WriteValue(StringTable.bpq(1169879018), StringTable.bpq(1169878940), FolderPaths.Count.ToString());
 		for (int i = 0; i < FolderPaths.Count; i++)
 		{
-			MainForm.Logger.bjt(StringTable.bpq(1169878928), i.ToString(), FolderPaths[i]);
+			MainForm.Logger.WriteValue(StringTable.bpq(1169878928), i.ToString(), FolderPaths[i]);
 		}
 	}
 
@@ -141,7 +141,7 @@ public sealed class MainForm6 : Form
 	private void titlePanel_MouseDown(object sender, MouseEventArgs e)
 	{
 		// The title panel, label and icon all route here, since the form has no system border.
-		Bootstrapper.ahu(Handle.ToInt32());
+		Bootstrapper.DragWindow(Handle.ToInt32());
 	}
 
 	private void closeButton_Click(object sender, EventArgs e)

@@ -111,7 +111,7 @@ internal static class Program
 		}
 		try
 		{
-			Bootstrapper.bqr();
+			Bootstrapper.EnsureSettingsFolder();
 			xmlDocument.Save(SessionState.Instance.SettingsFilePath);
 		}
 		catch (Exception)
@@ -174,8 +174,8 @@ internal static class Program
 		AppStorage.Load();
 		Program.RemoveXmlNode(string.Empty, string.Empty);
 		SessionState.Instance.InitializeState();
-		Bootstrapper.bqt();
-		Bootstrapper.bqw();
+		Bootstrapper.Initialize();
+		Bootstrapper.Start();
 		OffsetTable.Instance = new OffsetTable();
 		GameMonitor.Instance = new GameMonitor();
 		ControlFactory.Instance = new ControlFactory();

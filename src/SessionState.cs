@@ -148,11 +148,11 @@ internal sealed class SessionState : BindableBase
 	/// </summary>
 	private object ConvertValue(string typeName, object value)
 	{
-		if (typeName != StringTable.bpq(1169867294))
+		if (typeName != typeof(double).FullName)
 		{
-			if (typeName != StringTable.bpq(1169867274))
+			if (typeName != typeof(int).FullName)
 			{
-				if (typeName == StringTable.bpq(1169867317))
+				if (typeName == typeof(bool).FullName)
 				{
 					try
 					{

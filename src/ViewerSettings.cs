@@ -220,4 +220,9 @@ public sealed class ViewerSettings : BindableBase, ICloneable
             this.RaisePropertyChanged(StringTable.bpq(1169866780));
         }
     }
+
+    public object Clone()
+    {
+        return this.MemberwiseClone();
+    }
 }

@@ -9,7 +9,7 @@ using System.Text;
 
 namespace Config
 {
-	internal class IniFile
+	internal class FileStore
 	{
 		[DllImport("kernel32", EntryPoint = "GetPrivateProfileString")]
 		private static extern int GetPrivateProfileString(string section, string key, string defaultValue, StringBuilder returnedString, int size, string filePath);
@@ -20,12 +20,12 @@ namespace Config
 		internal string FilePath = "";
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public IniFile()
+		public FileStore()
 		{
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public IniFile(string path)
+		public FileStore(string path)
 		{
 			FilePath = path;
 		}

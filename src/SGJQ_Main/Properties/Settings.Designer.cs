@@ -31,7 +31,7 @@ namespace SGJQ_Main.Properties
 		{
 			get
 			{
-				return (string)this[StringTable.GetString(1169871155)];
+				return (string)this[nameof(VersionDate)];
 			}
 		}
 	}
