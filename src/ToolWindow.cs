@@ -111,7 +111,7 @@ public sealed class ToolWindow : System.Windows.Forms.Form
     // 当窗体加载时
     private void ToolWindow_Load(object sender, EventArgs e)
     {
-        
+        LoadThumbnailImages();
     }
 
     // 点击【取消】按钮

@@ -1,11 +1,9 @@
 /*
  * Runs the small borderless, always-on-top panel and all of its behaviour. The constructor sizes
  * the window from saved settings. It builds 48 clickable boxes for each of two manual boards,
- * applies the saved look, may start an update check and auto-record mode, and starts a 3-second
- * timer last. Settings are read from string-keyed tables on
- * IMPKEPNLCCHPCCDAICMHHHBHJLJPPBDGMILI.KMBEJHMJFMKBDKBINJOPANLMJLDMCFEJBFFK and written through
- * GBKLMFHFACGMLGBCGHPPKAGFEHOMCHNANAFD.KMCAOKANGKDKHJOMDAOCAGJABDLHAOCGJMNF as section, key, value
- * and file. The colour menu stores a colour index in EKGGPFEHGNDHNHHKPKPHJIFLBGMHCHANBGJF, which
+ * applies the saved look, may start auto-record mode, and starts a 3-second
+ * timer last. Settings are read from SessionState.Instance.MarkSettings, ChessSettings and
+ * DisplaySettings and written through SessionState.SaveSettings. The colour menu stores a colour index in EKGGPFEHGNDHNHHKPKPHJIFLBGMHCHANBGJF, which
  * the 3-second timer can replay. Auto-record mode takes one "a|b[|red]" string per second from
  * EHEAMFJKLIBKIDPADIOLNGJJGGFEBAPAFLDP and turns it into a coloured box in one of eight panels.
  */
@@ -16,16 +14,8 @@ using System.Drawing;
 using System.IO;
 using System.Management;
 
-namespace JIJGHBGMJMEHNCIDFAKGCMGLOACAGFNCJJEI
-{
-    internal class FAEOCCPEHDCBNFLIANIKBIENGDCGIPGLPILD : Form
+    internal class MainForm2 : Form
     {
-        /// <summary>
-        /// Filled by reference on each 3-second tick that finds the external window. Its
-        /// CKLMEFLOOMJPEKFCGAKBJGKINLBKGDCAJGHA and LLAFNPOHBOOCCOCEKOKJAAFPLNAEMEBKEAPN fields are
-        /// the coordinates this form is placed relative to.
-        /// </summary>
-        private MPMFLMNMLHHFJCMKAMKLPHEELCIAAHOOFLPD.MFLIKONHFHHJCHMAGJPFBPKIDNDDGHGFMPOD.NFLBNJMOHJAGAOGMDMCNPOCOHAFJNNFNNGGL 游戏窗口位置;
         /// <summary>
         /// When true and the "开局重记" setting is "1", the next 3-second tick clears both boards
         /// through btn_重记_Click and sets this back to false, so each raise causes exactly one
@@ -58,7 +48,6 @@ namespace JIJGHBGMJMEHNCIDFAKGCMGLOACAGFNCJJEI
         private NotifyIcon 托盘图标;
         private Timer 定时_最前置;
         private ToolTip 提示框;
-        private System.ComponentModel.BackgroundWorker 线程_自动更新;
         private FlowLayoutPanel 布局_Body_自动记棋面板;
         private FlowLayoutPanel 面板容器_自动记棋_红_上;
         private FlowLayoutPanel 面板容器_自动记棋_紫_上;
@@ -77,11 +66,6 @@ namespace JIJGHBGMJMEHNCIDFAKGCMGLOACAGFNCJJEI
         /// </summary>
         private System.Drawing.Image[] 明记图片_常态 = new System.Drawing.Image[11];
         private System.Drawing.Image[] 明记图片_标记 = new System.Drawing.Image[11];
-        /// <summary>
-        /// One popup instance, created with the form and shared by every 暗记 box and every
-        /// auto-record box. Its two image arrays also supply the face images used by 获取棋子图片.
-        /// </summary>
-        internal EEINGKMMAJJCECFCDKIGJPEKHPDGGCLJNOIB.MLNJMLLMIPBMNJAKOLLDPLLKLDAAHMJDABEH GFBDEADAJFHIIANBLFPPGNNLKAGFNNLIKKNO = new EEINGKMMAJJCECFCDKIGJPEKHPDGGCLJNOIB.MLNJMLLMIPBMNJAKOLLDPLLKLDAAHMJDABEH();
         /// <summary>
         /// Colour index: 0 red, 1 blue, 2 green, 3 purple, and -1 for nothing pending. Any colour
         /// menu click writes it. The 3-second timer replays it once when auto colour is on, then
@@ -111,7 +95,7 @@ namespace JIJGHBGMJMEHNCIDFAKGCMGLOACAGFNCJJEI
         /// tracking timer starts last so its first tick sees finished state.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public FAEOCCPEHDCBNFLIANIKBIENGDCGIPGLPILD()
+        public MainForm2()
         {
             // Every control and component used below, including the timers and the tray icon, is
             // created here, so nothing in the constructor may run before this call.
@@ -119,11 +103,13 @@ namespace JIJGHBGMJMEHNCIDFAKGCMGLOACAGFNCJJEI
 
             // Publishes this instance through a static field before any other window can be opened
             // from this form.
-            POAFBDJCAIFPFMMIHIFDBBFMLMMAFDFFDNHE.LHJOGKMOAKGKGAGKNBHFHNHJPLFPFOIIIHEF = this;
+            WindowManager.MainForm = this;
+            // One piece picker, shared by every 暗记 box and every auto-record box.
+            WindowManager.ToolForm = new ToolWindow();
             // MinimumSize.Width of the toolbar is 232, so the starting width is 233.
             this.Width = 布局_Header_工具栏.MinimumSize.Width + 1;
             //判断是否需要收起面板
-            if (IMPKEPNLCCHPCCDAICMHHHBHJLJPPBDGMILI.KMBEJHMJFMKBDKBINJOPANLMJLDMCFEJBFFK.EONMGOJKPFFFPHKDBKBBPFLJBCBEHANMBELC["展开收起"] == "0")
+            if (SessionState.Instance.MarkSettings.PanelExpand)
             {
                 // A stored "0" means the panel was expanded. The 暗记 panel is still at its
                 // InitializeComponent spot here (top 51, height 171), so the height becomes 51 +
@@ -139,11 +125,11 @@ namespace JIJGHBGMJMEHNCIDFAKGCMGLOACAGFNCJJEI
                 btn_展开收起.Tag = "收起";
             }
             //设置窗口属性
-            this.Icon = global::四国军棋记棋器_C版_.Properties.图标图片.ICO;
+            this.Icon = Resources2.GetIcon();
             this.ShowInTaskbar = false;
             this.TopMost = true;
             //设置托盘图标
-            托盘图标.Icon = global::四国军棋记棋器_C版_.Properties.图标图片.ICO;
+            托盘图标.Icon = Resources2.GetIcon();
             // Shows the welcome balloon with a 1000 ms timeout.
             托盘图标.ShowBalloonTip(1000, "四国军棋记棋器", "欢迎使用四国军棋记棋器", ToolTipIcon.Info);
             // 初始化棋子 must run before 刷新明记图片, because the latter parses the Tag of every 明记 box and
@@ -156,18 +142,11 @@ namespace JIJGHBGMJMEHNCIDFAKGCMGLOACAGFNCJJEI
             //应用样式
             KLDBNKIBOBOLBFDFPJAAMGGGLOMPJMPEIEKO();
 
-            //自动更新
-            if (IMPKEPNLCCHPCCDAICMHHHBHJLJPPBDGMILI.KMBEJHMJFMKBDKBINJOPANLMJLDMCFEJBFFK.EONMGOJKPFFFPHKDBKBBPFLJBCBEHANMBELC["自动更新"] == "1")
-            {
-                // Runs the check on a worker thread; 线程_自动更新_RunWorkerCompleted handles the
-                // outcome on the UI thread.
-                线程_自动更新.RunWorkerAsync();
-            }
             //删除旧版
-            string text_旧版目录 = IMPKEPNLCCHPCCDAICMHHHBHJLJPPBDGMILI.KMBEJHMJFMKBDKBINJOPANLMJLDMCFEJBFFK.GFEBCBFPDAGPFFGIMEPPJOIKCDDHNBEKFPOC;
+            string text_旧版目录 = SessionState.Instance.SettingsFilePath;
             // Reads "旧版路径" from the "常规" section of the settings file named by
             // GFEBCBFPDAGPFFGIMEPPJOIKCDDHNBEKFPOC.
-            string text_旧版路径 = GBKLMFHFACGMLGBCGHPPKAGFEHOMCHNANAFD.MCMFKFIAOIGKPKGBADGKFEFLDNJOGNNMKMKC("常规", "旧版路径", text_旧版目录);
+            string text_旧版路径 = IniFileHelper.ReadIniValue("常规", "旧版路径", text_旧版目录);
             // The entry is blanked only after a successful delete. If the delete throws, the
             // exception is swallowed and the path stays stored, so the delete is tried again on
             // the next start.
@@ -176,12 +155,12 @@ namespace JIJGHBGMJMEHNCIDFAKGCMGLOACAGFNCJJEI
                 try
                 {
                     System.IO.File.Delete(text_旧版路径);
-                    GBKLMFHFACGMLGBCGHPPKAGFEHOMCHNANAFD.KMCAOKANGKDKHJOMDAOCAGJABDLHAOCGJMNF("常规", "旧版路径", "", text_旧版目录);
+                    IniFileHelper.WriteIniValue("常规", "旧版路径", "", text_旧版目录);
                 }
                 catch (Exception) { }
             }
             //自动记棋
-            if (IMPKEPNLCCHPCCDAICMHHHBHJLJPPBDGMILI.KMBEJHMJFMKBDKBINJOPANLMJLDMCFEJBFFK.PGHJIADMNEKPAPBKJBEDJJFDONMLAFLADHFL["自动记棋"] == "1")
+            if (SessionState.Instance.MarkSettings.PanelType == "AI")
             {
                 // Entering auto mode here overrides the panel visibility just set up, hiding both
                 // manual boards.
@@ -194,24 +173,22 @@ namespace JIJGHBGMJMEHNCIDFAKGCMGLOACAGFNCJJEI
         }
 
         /// <summary>
-        /// Restores the saved screen position and optionally opens the record window. Any exception
-        /// in either step is swallowed, so a bad setting never stops the form from loading.
+        /// Restores the saved screen position. Any exception is swallowed, so a bad setting never
+        /// stops the form from loading.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void Form_Load(object sender, EventArgs e)
         {
             try
             {
-                // A stored X of "0" skips restoring entirely and leaves the position Windows
-                // chose.
-                if (IMPKEPNLCCHPCCDAICMHHHBHJLJPPBDGMILI.KMBEJHMJFMKBDKBINJOPANLMJLDMCFEJBFFK.EONMGOJKPFFFPHKDBKBBPFLJBCBEHANMBELC["启动X标"] != "0")
                 {
                     try
                     {
-                        // A non-numeric X or Y throws into the inner catch, which leaves the
-                        // default position.
-                        int 启动X = int.Parse(IMPKEPNLCCHPCCDAICMHHHBHJLJPPBDGMILI.KMBEJHMJFMKBDKBINJOPANLMJLDMCFEJBFFK.EONMGOJKPFFFPHKDBKBBPFLJBCBEHANMBELC["启动X标"]);
-                        int 启动Y = int.Parse(IMPKEPNLCCHPCCDAICMHHHBHJLJPPBDGMILI.KMBEJHMJFMKBDKBINJOPANLMJLDMCFEJBFFK.EONMGOJKPFFFPHKDBKBBPFLJBCBEHANMBELC["启动Y标"]);
+                        // LocationMain is "x,y". A non-numeric X or Y throws into the inner catch,
+                        // which leaves the default position.
+                        string[] 启动 = SessionState.Instance.MarkSettings.LocationMain.Split(',');
+                        int 启动X = int.Parse(启动[0]);
+                        int 启动Y = int.Parse(启动[1]);
                         // Both coordinates must exceed 1. A window closed at the left or top edge,
                         // or at a negative position, is not restored.
                         if (启动X > 1 && 启动Y > 1)
@@ -220,18 +197,6 @@ namespace JIJGHBGMJMEHNCIDFAKGCMGLOACAGFNCJJEI
                         }
                     }
                     catch { }
-                }
-                // The "记录窗口" setting "1" creates a fresh FCFENFHCFEFGCLGIMAIHECLBIGBAHKNOEDEE
-                // window and keeps it in a static field.
-                if (IMPKEPNLCCHPCCDAICMHHHBHJLJPPBDGMILI.KMBEJHMJFMKBDKBINJOPANLMJLDMCFEJBFFK.PGHJIADMNEKPAPBKJBEDJJFDONMLAFLADHFL["记录窗口"] == "1")
-                {
-                    POAFBDJCAIFPFMMIHIFDBBFMLMMAFDFFDNHE.PLBLNFHOAPPGHPHJIIEAKNOAGCPLAPGIIJOM = new EEINGKMMAJJCECFCDKIGJPEKHPDGGCLJNOIB.FCFENFHCFEFGCLGIMAIHECLBIGBAHKNOEDEE();
-                    POAFBDJCAIFPFMMIHIFDBBFMLMMAFDFFDNHE.PLBLNFHOAPPGHPHJIIEAKNOAGCPLAPGIIJOM.Show();
-                    // Puts the record window 150 pixels from the right edge of the screen under
-                    // the cursor. For a 1920-wide screen and a 300-wide window, Left = 1920 - 300
-                    // - 150 = 1470; Top is fixed at 150.
-                    POAFBDJCAIFPFMMIHIFDBBFMLMMAFDFFDNHE.PLBLNFHOAPPGHPHJIIEAKNOAGCPLAPGIIJOM.Left = Screen.FromPoint(Cursor.Position).Bounds.Width - POAFBDJCAIFPFMMIHIFDBBFMLMMAFDFFDNHE.PLBLNFHOAPPGHPHJIIEAKNOAGCPLAPGIIJOM.Width - 150;
-                    POAFBDJCAIFPFMMIHIFDBBFMLMMAFDFFDNHE.PLBLNFHOAPPGHPHJIIEAKNOAGCPLAPGIIJOM.Top = 150;
                 }
             }
             catch (Exception) { }
@@ -246,21 +211,14 @@ namespace JIJGHBGMJMEHNCIDFAKGCMGLOACAGFNCJJEI
         private void Form_FormClosing(object sender, FormClosingEventArgs e)
         {
             //保存xy坐标
-            GBKLMFHFACGMLGBCGHPPKAGFEHOMCHNANAFD.KMCAOKANGKDKHJOMDAOCAGJABDLHAOCGJMNF("常规", "启动X标", this.Left.ToString(), IMPKEPNLCCHPCCDAICMHHHBHJLJPPBDGMILI.KMBEJHMJFMKBDKBINJOPANLMJLDMCFEJBFFK.GFEBCBFPDAGPFFGIMEPPJOIKCDDHNBEKFPOC);
-            // Left and Top are stored as plain integer text, which Form_Load parses with int.Parse
-            // on the next start.
-            GBKLMFHFACGMLGBCGHPPKAGFEHOMCHNANAFD.KMCAOKANGKDKHJOMDAOCAGJABDLHAOCGJMNF("常规", "启动Y标", this.Top.ToString(), IMPKEPNLCCHPCCDAICMHHHBHJLJPPBDGMILI.KMBEJHMJFMKBDKBINJOPANLMJLDMCFEJBFFK.GFEBCBFPDAGPFFGIMEPPJOIKCDDHNBEKFPOC);
+            // Left and Top are stored as "x,y", which Form_Load parses with int.Parse on the next
+            // start.
+            SessionState.Instance.MarkSettings.LocationMain = this.Left + "," + this.Top;
             //保存状态
-            if ((string)btn_展开收起.Tag == "展开")
-            {
-                // The Tag "展开" means the panel is currently expanded, which is stored as "0". This
-                // is the value the constructor treats as expanded.
-                GBKLMFHFACGMLGBCGHPPKAGFEHOMCHNANAFD.KMCAOKANGKDKHJOMDAOCAGJABDLHAOCGJMNF("常规", "展开收起", "0", IMPKEPNLCCHPCCDAICMHHHBHJLJPPBDGMILI.KMBEJHMJFMKBDKBINJOPANLMJLDMCFEJBFFK.GFEBCBFPDAGPFFGIMEPPJOIKCDDHNBEKFPOC);
-            }
-            else
-            {
-                GBKLMFHFACGMLGBCGHPPKAGFEHOMCHNANAFD.KMCAOKANGKDKHJOMDAOCAGJABDLHAOCGJMNF("常规", "展开收起", "1", IMPKEPNLCCHPCCDAICMHHHBHJLJPPBDGMILI.KMBEJHMJFMKBDKBINJOPANLMJLDMCFEJBFFK.GFEBCBFPDAGPFFGIMEPPJOIKCDDHNBEKFPOC);
-            }
+            // The Tag "展开" means the panel is currently expanded, which the constructor reads
+            // back from PanelExpand.
+            SessionState.Instance.MarkSettings.PanelExpand = (string)btn_展开收起.Tag == "展开";
+            SessionState.Instance.SaveSettings();
             //退出
             托盘图标.Visible = false;
             // ExitThread stops this thread's message loop and closes its windows. If that throws,
@@ -284,7 +242,7 @@ namespace JIJGHBGMJMEHNCIDFAKGCMGLOACAGFNCJJEI
         internal void KLDBNKIBOBOLBFDFPJAAMGGGLOMPJMPEIEKO()
         {
             //判断是普通面板还是记棋面板
-            if (IMPKEPNLCCHPCCDAICMHHHBHJLJPPBDGMILI.KMBEJHMJFMKBDKBINJOPANLMJLDMCFEJBFFK.EONMGOJKPFFFPHKDBKBBPFLJBCBEHANMBELC["面板类型"] == "0")
+            if (序号(SessionState.Instance.MarkSettings.PanelType) == "0")
             {
                 // Both manual panels share one location and are both visible outside auto mode, so
                 // bringing one to the front is what selects the board shown.
@@ -295,54 +253,24 @@ namespace JIJGHBGMJMEHNCIDFAKGCMGLOACAGFNCJJEI
                 布局_Body_明记面板.BringToFront();
             }
             //棋子样式
-            string text = IMPKEPNLCCHPCCDAICMHHHBHJLJPPBDGMILI.KMBEJHMJFMKBDKBINJOPANLMJLDMCFEJBFFK.HEHKOGACALDINFPIIGELEJKOLJAAFBPCDGAI["棋子样式"];
-            // Styles "0" to "3" load matching red, green, blue and purple images into the four
-            // shared fields. These are PBCLFIIMPHBHFFPMOFPFKDGHAPPGINOBDFBO,
-            // GDNBLHIFBCJDOFIPJECKNCHECGFAONMBNGGG, GEEGNLAJEKEHJIAPFOIMOGEHOGOHLFNHAHEI and
-            // LCAIPELHHEOMMKNAJPGMOGEHOOFLBCKMFGIP, in that order. Any other value keeps whatever
-            // those fields already hold.
-            switch (text)
-            {
-                case "0":
-                    IMPKEPNLCCHPCCDAICMHHHBHJLJPPBDGMILI.KMBEJHMJFMKBDKBINJOPANLMJLDMCFEJBFFK.PBCLFIIMPHBHFFPMOFPFKDGHAPPGINOBDFBO = global::四国军棋记棋器_C版_.Properties.棋子图片.red_0;
-                    IMPKEPNLCCHPCCDAICMHHHBHJLJPPBDGMILI.KMBEJHMJFMKBDKBINJOPANLMJLDMCFEJBFFK.GDNBLHIFBCJDOFIPJECKNCHECGFAONMBNGGG = global::四国军棋记棋器_C版_.Properties.棋子图片.green_0;
-                    IMPKEPNLCCHPCCDAICMHHHBHJLJPPBDGMILI.KMBEJHMJFMKBDKBINJOPANLMJLDMCFEJBFFK.GEEGNLAJEKEHJIAPFOIMOGEHOGOHLFNHAHEI = global::四国军棋记棋器_C版_.Properties.棋子图片.blue_0;
-                    IMPKEPNLCCHPCCDAICMHHHBHJLJPPBDGMILI.KMBEJHMJFMKBDKBINJOPANLMJLDMCFEJBFFK.LCAIPELHHEOMMKNAJPGMOGEHOOFLBCKMFGIP = global::四国军棋记棋器_C版_.Properties.棋子图片.purple_0;
-                    break;
-                case "1":
-                    IMPKEPNLCCHPCCDAICMHHHBHJLJPPBDGMILI.KMBEJHMJFMKBDKBINJOPANLMJLDMCFEJBFFK.PBCLFIIMPHBHFFPMOFPFKDGHAPPGINOBDFBO = global::四国军棋记棋器_C版_.Properties.棋子图片.red_1;
-                    IMPKEPNLCCHPCCDAICMHHHBHJLJPPBDGMILI.KMBEJHMJFMKBDKBINJOPANLMJLDMCFEJBFFK.GDNBLHIFBCJDOFIPJECKNCHECGFAONMBNGGG = global::四国军棋记棋器_C版_.Properties.棋子图片.green_1;
-                    IMPKEPNLCCHPCCDAICMHHHBHJLJPPBDGMILI.KMBEJHMJFMKBDKBINJOPANLMJLDMCFEJBFFK.GEEGNLAJEKEHJIAPFOIMOGEHOGOHLFNHAHEI = global::四国军棋记棋器_C版_.Properties.棋子图片.blue_1;
-                    IMPKEPNLCCHPCCDAICMHHHBHJLJPPBDGMILI.KMBEJHMJFMKBDKBINJOPANLMJLDMCFEJBFFK.LCAIPELHHEOMMKNAJPGMOGEHOOFLBCKMFGIP = global::四国军棋记棋器_C版_.Properties.棋子图片.purple_1;
-                    break;
-                case "2":
-                    IMPKEPNLCCHPCCDAICMHHHBHJLJPPBDGMILI.KMBEJHMJFMKBDKBINJOPANLMJLDMCFEJBFFK.PBCLFIIMPHBHFFPMOFPFKDGHAPPGINOBDFBO = global::四国军棋记棋器_C版_.Properties.棋子图片.red_2;
-                    IMPKEPNLCCHPCCDAICMHHHBHJLJPPBDGMILI.KMBEJHMJFMKBDKBINJOPANLMJLDMCFEJBFFK.GDNBLHIFBCJDOFIPJECKNCHECGFAONMBNGGG = global::四国军棋记棋器_C版_.Properties.棋子图片.green_2;
-                    IMPKEPNLCCHPCCDAICMHHHBHJLJPPBDGMILI.KMBEJHMJFMKBDKBINJOPANLMJLDMCFEJBFFK.GEEGNLAJEKEHJIAPFOIMOGEHOGOHLFNHAHEI = global::四国军棋记棋器_C版_.Properties.棋子图片.blue_2;
-                    IMPKEPNLCCHPCCDAICMHHHBHJLJPPBDGMILI.KMBEJHMJFMKBDKBINJOPANLMJLDMCFEJBFFK.LCAIPELHHEOMMKNAJPGMOGEHOOFLBCKMFGIP = global::四国军棋记棋器_C版_.Properties.棋子图片.purple_2;
-                    break;
-                case "3":
-                    IMPKEPNLCCHPCCDAICMHHHBHJLJPPBDGMILI.KMBEJHMJFMKBDKBINJOPANLMJLDMCFEJBFFK.PBCLFIIMPHBHFFPMOFPFKDGHAPPGINOBDFBO = global::四国军棋记棋器_C版_.Properties.棋子图片.red_3;
-                    IMPKEPNLCCHPCCDAICMHHHBHJLJPPBDGMILI.KMBEJHMJFMKBDKBINJOPANLMJLDMCFEJBFFK.GDNBLHIFBCJDOFIPJECKNCHECGFAONMBNGGG = global::四国军棋记棋器_C版_.Properties.棋子图片.green_3;
-                    IMPKEPNLCCHPCCDAICMHHHBHJLJPPBDGMILI.KMBEJHMJFMKBDKBINJOPANLMJLDMCFEJBFFK.GEEGNLAJEKEHJIAPFOIMOGEHOGOHLFNHAHEI = global::四国军棋记棋器_C版_.Properties.棋子图片.blue_3;
-                    IMPKEPNLCCHPCCDAICMHHHBHJLJPPBDGMILI.KMBEJHMJFMKBDKBINJOPANLMJLDMCFEJBFFK.LCAIPELHHEOMMKNAJPGMOGEHOOFLBCKMFGIP = global::四国军棋记棋器_C版_.Properties.棋子图片.purple_3;
-                    break;
-            }
-            // The menu icons come from the shared fields just set, so each menu entry previews its
+            // The four colour images are SessionState.Instance.BitmapOne to BitmapFour (red,
+            // green, blue, purple).
+            string text;
+            // The menu icons come from the shared fields, so each menu entry previews its
             // colour in the current style.
-            this.红色ToolStripMenuItem.Image = (Image)IMPKEPNLCCHPCCDAICMHHHBHJLJPPBDGMILI.KMBEJHMJFMKBDKBINJOPANLMJLDMCFEJBFFK.PBCLFIIMPHBHFFPMOFPFKDGHAPPGINOBDFBO;
-            this.绿色ToolStripMenuItem.Image = (Image)IMPKEPNLCCHPCCDAICMHHHBHJLJPPBDGMILI.KMBEJHMJFMKBDKBINJOPANLMJLDMCFEJBFFK.GDNBLHIFBCJDOFIPJECKNCHECGFAONMBNGGG;
-            this.蓝色ToolStripMenuItem.Image = (Image)IMPKEPNLCCHPCCDAICMHHHBHJLJPPBDGMILI.KMBEJHMJFMKBDKBINJOPANLMJLDMCFEJBFFK.GEEGNLAJEKEHJIAPFOIMOGEHOGOHLFNHAHEI;
-            this.紫色ToolStripMenuItem.Image = (Image)IMPKEPNLCCHPCCDAICMHHHBHJLJPPBDGMILI.KMBEJHMJFMKBDKBINJOPANLMJLDMCFEJBFFK.LCAIPELHHEOMMKNAJPGMOGEHOOFLBCKMFGIP;
+            this.红色ToolStripMenuItem.Image = (Image)SessionState.Instance.BitmapOne;
+            this.绿色ToolStripMenuItem.Image = (Image)SessionState.Instance.BitmapTwo;
+            this.蓝色ToolStripMenuItem.Image = (Image)SessionState.Instance.BitmapThree;
+            this.紫色ToolStripMenuItem.Image = (Image)SessionState.Instance.BitmapFour;
 
 
             // "0" selects icon buttons with empty text; any other value selects text buttons with
             // no images.
-            if (IMPKEPNLCCHPCCDAICMHHHBHJLJPPBDGMILI.KMBEJHMJFMKBDKBINJOPANLMJLDMCFEJBFFK.HEHKOGACALDINFPIIGELEJKOLJAAFBPCDGAI["导航样式"] == "0")
+            if (!SessionState.Instance.DisplaySettings.IsNavigateFontMode)
             {
-                btn_重记.Image = global::四国军棋记棋器_C版_.Properties.图标图片.tool_rest;
-                btn_换色.Image = global::四国军棋记棋器_C版_.Properties.图标图片.tool_color;
-                btn_更多.Image = global::四国军棋记棋器_C版_.Properties.图标图片.tool_more;
+                btn_重记.Image = Resources2.GetBitmap1();
+                btn_换色.Image = Resources2.GetBitmap2();
+                btn_更多.Image = Resources2.GetBitmap3();
                 btn_重记.Text = "";
                 btn_换色.Text = "";
                 btn_展开收起.Text = "";
@@ -352,11 +280,11 @@ namespace JIJGHBGMJMEHNCIDFAKGCMGLOACAGFNCJJEI
                 // what btn_展开收起_Click sets.
                 if (this.Height < 布局_Body_明记面板.Bottom)
                 {
-                    btn_展开收起.Image = global::四国军棋记棋器_C版_.Properties.图标图片.tool_hide;
+                    btn_展开收起.Image = Resources2.GetBitmap4();
                 }
                 else
                 {
-                    btn_展开收起.Image = global::四国军棋记棋器_C版_.Properties.图标图片.tool_show;
+                    btn_展开收起.Image = Resources2.GetBitmap6();
                 }
 
             }
@@ -384,7 +312,7 @@ namespace JIJGHBGMJMEHNCIDFAKGCMGLOACAGFNCJJEI
                     // The setting is one signed 32-bit ARGB integer, so it must carry the alpha
                     // byte. "-1" is opaque white, whereas "16777215" is white with alpha 0. Text
                     // that fails to parse falls back to opaque white.
-                    text_颜色 = Color.FromArgb(int.Parse(IMPKEPNLCCHPCCDAICMHHHBHJLJPPBDGMILI.KMBEJHMJFMKBDKBINJOPANLMJLDMCFEJBFFK.HEHKOGACALDINFPIIGELEJKOLJAAFBPCDGAI["导航颜色"]));
+                    text_颜色 = Color.FromArgb(int.Parse(SessionState.Instance.DisplaySettings.NavigateToolBarFontColor));
                 }
                 catch
                 {
@@ -397,49 +325,49 @@ namespace JIJGHBGMJMEHNCIDFAKGCMGLOACAGFNCJJEI
                 btn_更多.ForeColor = text_颜色;
             }
             //外观样式
-            text = IMPKEPNLCCHPCCDAICMHHHBHJLJPPBDGMILI.KMBEJHMJFMKBDKBINJOPANLMJLDMCFEJBFFK.HEHKOGACALDINFPIIGELEJKOLJAAFBPCDGAI["外观样式"];
+            text = 序号(SessionState.Instance.DisplaySettings.Style);
             Color color;
             switch (text)
             {
                 case "0":
                     //默认图案
-                    text = IMPKEPNLCCHPCCDAICMHHHBHJLJPPBDGMILI.KMBEJHMJFMKBDKBINJOPANLMJLDMCFEJBFFK.HEHKOGACALDINFPIIGELEJKOLJAAFBPCDGAI["默认图案"];
+                    text = 序号(SessionState.Instance.DisplaySettings.StyleDefaultImage);
                     switch (text)
                     {
                         case "0":
                             // Only "0", "1" and "2" set a built-in skin; any other value leaves
                             // the current background image untouched.
-                            this.BackgroundImage = global::四国军棋记棋器_C版_.Properties.图标图片.skin_0;
+                            this.BackgroundImage = Resources2.GetBitmap7();
                             break;
                         case "1":
-                            this.BackgroundImage = global::四国军棋记棋器_C版_.Properties.图标图片.skin_1;
+                            this.BackgroundImage = Resources2.GetBitmap8();
                             break;
                         case "2":
-                            this.BackgroundImage = global::四国军棋记棋器_C版_.Properties.图标图片.skin_2;
+                            this.BackgroundImage = Resources2.GetBitmap9();
                             break;
                     }
                     break;
                 case "1":
                     //自定义图案
-                    if (IMPKEPNLCCHPCCDAICMHHHBHJLJPPBDGMILI.KMBEJHMJFMKBDKBINJOPANLMJLDMCFEJBFFK.HEHKOGACALDINFPIIGELEJKOLJAAFBPCDGAI["自定图案"] != "")
+                    if (SessionState.Instance.DisplaySettings.StyleCustomImagePath != "")
                     {
                         try
                         {
                             // An empty path skips this block and keeps the current background. A
                             // path to a missing file, or a file that fails to load as an image,
                             // falls back to skin_0.
-                            if (System.IO.File.Exists(IMPKEPNLCCHPCCDAICMHHHBHJLJPPBDGMILI.KMBEJHMJFMKBDKBINJOPANLMJLDMCFEJBFFK.HEHKOGACALDINFPIIGELEJKOLJAAFBPCDGAI["自定图案"]))
+                            if (System.IO.File.Exists(SessionState.Instance.DisplaySettings.StyleCustomImagePath))
                             {
-                                this.BackgroundImage = Image.FromFile(IMPKEPNLCCHPCCDAICMHHHBHJLJPPBDGMILI.KMBEJHMJFMKBDKBINJOPANLMJLDMCFEJBFFK.HEHKOGACALDINFPIIGELEJKOLJAAFBPCDGAI["自定图案"]);
+                                this.BackgroundImage = Image.FromFile(SessionState.Instance.DisplaySettings.StyleCustomImagePath);
                             }
                             else
                             {
-                                this.BackgroundImage = global::四国军棋记棋器_C版_.Properties.图标图片.skin_0;
+                                this.BackgroundImage = Resources2.GetBitmap7();
                             }
                         }
                         catch
                         {
-                            this.BackgroundImage = global::四国军棋记棋器_C版_.Properties.图标图片.skin_0;
+                            this.BackgroundImage = Resources2.GetBitmap7();
                         }
                     }
 
@@ -450,7 +378,7 @@ namespace JIJGHBGMJMEHNCIDFAKGCMGLOACAGFNCJJEI
                     this.BackgroundImage = null;
                     try
                     {
-                        color = Color.FromArgb(int.Parse(IMPKEPNLCCHPCCDAICMHHHBHJLJPPBDGMILI.KMBEJHMJFMKBDKBINJOPANLMJLDMCFEJBFFK.HEHKOGACALDINFPIIGELEJKOLJAAFBPCDGAI["外观颜色"]));
+                        color = Color.FromArgb(int.Parse(SessionState.Instance.DisplaySettings.StyleColor));
                         this.BackColor = color;
                     }
                     catch
@@ -475,30 +403,14 @@ namespace JIJGHBGMJMEHNCIDFAKGCMGLOACAGFNCJJEI
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void 初始化棋子()
         {
-            // The resource order differs from the slot order (slot 9 holds select_15 and slot 10
-            // holds select_11), so the Tag numbers below refer to slots, not to resource names.
-            this.明记图片_常态[0] = global::四国军棋记棋器_C版_.Properties.棋子图片.select_08_0;
-            this.明记图片_标记[0] = global::四国军棋记棋器_C版_.Properties.棋子图片.select_08_1;
-            this.明记图片_常态[1] = global::四国军棋记棋器_C版_.Properties.棋子图片.select_09_0;
-            this.明记图片_标记[1] = global::四国军棋记棋器_C版_.Properties.棋子图片.select_09_1;
-            this.明记图片_常态[2] = global::四国军棋记棋器_C版_.Properties.棋子图片.select_10_0;
-            this.明记图片_标记[2] = global::四国军棋记棋器_C版_.Properties.棋子图片.select_10_1;
-            this.明记图片_常态[3] = global::四国军棋记棋器_C版_.Properties.棋子图片.select_12_0;
-            this.明记图片_标记[3] = global::四国军棋记棋器_C版_.Properties.棋子图片.select_12_1;
-            this.明记图片_常态[4] = global::四国军棋记棋器_C版_.Properties.棋子图片.select_13_0;
-            this.明记图片_标记[4] = global::四国军棋记棋器_C版_.Properties.棋子图片.select_13_1;
-            this.明记图片_常态[5] = global::四国军棋记棋器_C版_.Properties.棋子图片.select_14_0;
-            this.明记图片_标记[5] = global::四国军棋记棋器_C版_.Properties.棋子图片.select_14_1;
-            this.明记图片_常态[6] = global::四国军棋记棋器_C版_.Properties.棋子图片.select_16_0;
-            this.明记图片_标记[6] = global::四国军棋记棋器_C版_.Properties.棋子图片.select_16_1;
-            this.明记图片_常态[7] = global::四国军棋记棋器_C版_.Properties.棋子图片.select_17_0;
-            this.明记图片_标记[7] = global::四国军棋记棋器_C版_.Properties.棋子图片.select_17_1;
-            this.明记图片_常态[8] = global::四国军棋记棋器_C版_.Properties.棋子图片.select_18_0;
-            this.明记图片_标记[8] = global::四国军棋记棋器_C版_.Properties.棋子图片.select_18_1;
-            this.明记图片_常态[9] = global::四国军棋记棋器_C版_.Properties.棋子图片.select_15_0;
-            this.明记图片_标记[9] = global::四国军棋记棋器_C版_.Properties.棋子图片.select_15_1;
-            this.明记图片_常态[10] = global::四国军棋记棋器_C版_.Properties.棋子图片.select_11_0;
-            this.明记图片_标记[10] = global::四国军棋记棋器_C版_.Properties.棋子图片.select_11_1;
+            // The slots are the piece picker's slots 8-18 in this order (slot 9 holds picker slot
+            // 15 and slot 10 holds picker slot 11), so the Tag numbers below refer to these slots.
+            int[] 槽位 = { 8, 9, 10, 12, 13, 14, 16, 17, 18, 15, 11 };
+            for (int i = 0; i < 槽位.Length; i++)
+            {
+                this.明记图片_常态[i] = SessionState.Instance.PieceImages[槽位[i]];
+                this.明记图片_标记[i] = SessionState.Instance.MarkImages[槽位[i]];
+            }
             // Entries 0-23 and 32-47 are identical in both halves. Only entries 24-31 differ, and
             // only in the second number. In mode "0" both boards therefore show the same left and
             // right layout. Entry 24, "0|8", shows slot 0 in mode "0" and slot 8 otherwise.
@@ -604,13 +516,13 @@ namespace JIJGHBGMJMEHNCIDFAKGCMGLOACAGFNCJJEI
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void 暗记棋子_MouseClick(object sender, MouseEventArgs e)
         {
-            GFBDEADAJFHIIANBLFPPGNNLKAGFNNLIKKNO.Show();
-            GFBDEADAJFHIIANBLFPPGNNLKAGFNNLIKKNO.Location = Control.MousePosition;
-            GFBDEADAJFHIIANBLFPPGNNLKAGFNNLIKKNO.BringToFront();
-            GFBDEADAJFHIIANBLFPPGNNLKAGFNNLIKKNO.Focus();
+            WindowManager.ToolForm.Show();
+            WindowManager.ToolForm.Location = Control.MousePosition;
+            WindowManager.ToolForm.BringToFront();
+            WindowManager.ToolForm.Focus();
             // The sender is assigned after Show and Focus, so the popup already knows its target
             // before the next user action reaches it.
-            GFBDEADAJFHIIANBLFPPGNNLKAGFNNLIKKNO.MFLFEAEFPBEFNEFOGCGPGHLKBFEMLCFILBHJ = (PictureBox)sender;
+            WindowManager.ToolForm.targetPictureBox = (PictureBox)sender;
         }
 
         /// <summary>
@@ -676,7 +588,7 @@ namespace JIJGHBGMJMEHNCIDFAKGCMGLOACAGFNCJJEI
                 int.TryParse(array2[1], out array[1]);
                 // Game mode "0" uses the first number and any other mode the second. For entry 25
                 // ("1|8"), mode "0" gives slot 1 and other modes give slot 8.
-                if (IMPKEPNLCCHPCCDAICMHHHBHJLJPPBDGMILI.KMBEJHMJFMKBDKBINJOPANLMJLDMCFEJBFFK.EONMGOJKPFFFPHKDBKBBPFLJBCBEHANMBELC["游戏模式"] == "0")
+                if (序号(SessionState.Instance.MarkSettings.GameMode) == "0")
                 {
                     明记棋子[i].InitialImage = this.明记图片_常态[array[0]];
                     明记棋子[i].ErrorImage = this.明记图片_标记[array[0]];
@@ -727,69 +639,69 @@ namespace JIJGHBGMJMEHNCIDFAKGCMGLOACAGFNCJJEI
                     this.EKGGPFEHGNDHNHHKPKPHJIFLBGMHCHANBGJF = 0;
                     // Tracing red with "视觉设置" "0": 大本营 gets blue, 分矩 gets purple, and 棋子 and 铁道
                     // both get green. With any other value, blue and purple trade places.
-                    if (IMPKEPNLCCHPCCDAICMHHHBHJLJPPBDGMILI.KMBEJHMJFMKBDKBINJOPANLMJLDMCFEJBFFK.EONMGOJKPFFFPHKDBKBBPFLJBCBEHANMBELC["视觉设置"] == "0")
+                    if (序号(SessionState.Instance.MarkSettings.GameVisual) == "0")
                     {
-                        one_大本营.Image = IMPKEPNLCCHPCCDAICMHHHBHJLJPPBDGMILI.KMBEJHMJFMKBDKBINJOPANLMJLDMCFEJBFFK.GEEGNLAJEKEHJIAPFOIMOGEHOGOHLFNHAHEI;
-                        one_分矩.Image = IMPKEPNLCCHPCCDAICMHHHBHJLJPPBDGMILI.KMBEJHMJFMKBDKBINJOPANLMJLDMCFEJBFFK.LCAIPELHHEOMMKNAJPGMOGEHOOFLBCKMFGIP;
+                        one_大本营.Image = SessionState.Instance.BitmapThree;
+                        one_分矩.Image = SessionState.Instance.BitmapFour;
                     }
                     else
                     {
-                        one_大本营.Image = IMPKEPNLCCHPCCDAICMHHHBHJLJPPBDGMILI.KMBEJHMJFMKBDKBINJOPANLMJLDMCFEJBFFK.LCAIPELHHEOMMKNAJPGMOGEHOOFLBCKMFGIP;
-                        one_分矩.Image = IMPKEPNLCCHPCCDAICMHHHBHJLJPPBDGMILI.KMBEJHMJFMKBDKBINJOPANLMJLDMCFEJBFFK.GEEGNLAJEKEHJIAPFOIMOGEHOGOHLFNHAHEI;
+                        one_大本营.Image = SessionState.Instance.BitmapFour;
+                        one_分矩.Image = SessionState.Instance.BitmapThree;
                     }
-                    one_棋子.Image = IMPKEPNLCCHPCCDAICMHHHBHJLJPPBDGMILI.KMBEJHMJFMKBDKBINJOPANLMJLDMCFEJBFFK.GDNBLHIFBCJDOFIPJECKNCHECGFAONMBNGGG;
-                    one_铁道.Image = IMPKEPNLCCHPCCDAICMHHHBHJLJPPBDGMILI.KMBEJHMJFMKBDKBINJOPANLMJLDMCFEJBFFK.GDNBLHIFBCJDOFIPJECKNCHECGFAONMBNGGG;
+                    one_棋子.Image = SessionState.Instance.BitmapTwo;
+                    one_铁道.Image = SessionState.Instance.BitmapTwo;
                     break;
                 case "绿色":
                     this.EKGGPFEHGNDHNHHKPKPHJIFLBGMHCHANBGJF = 2;
-                    if (IMPKEPNLCCHPCCDAICMHHHBHJLJPPBDGMILI.KMBEJHMJFMKBDKBINJOPANLMJLDMCFEJBFFK.EONMGOJKPFFFPHKDBKBBPFLJBCBEHANMBELC["视觉设置"] == "0")
+                    if (序号(SessionState.Instance.MarkSettings.GameVisual) == "0")
                     {
-                        one_大本营.Image = IMPKEPNLCCHPCCDAICMHHHBHJLJPPBDGMILI.KMBEJHMJFMKBDKBINJOPANLMJLDMCFEJBFFK.LCAIPELHHEOMMKNAJPGMOGEHOOFLBCKMFGIP;
-                        one_分矩.Image = IMPKEPNLCCHPCCDAICMHHHBHJLJPPBDGMILI.KMBEJHMJFMKBDKBINJOPANLMJLDMCFEJBFFK.GEEGNLAJEKEHJIAPFOIMOGEHOGOHLFNHAHEI;
+                        one_大本营.Image = SessionState.Instance.BitmapFour;
+                        one_分矩.Image = SessionState.Instance.BitmapThree;
                     }
                     else
                     {
-                        one_大本营.Image = IMPKEPNLCCHPCCDAICMHHHBHJLJPPBDGMILI.KMBEJHMJFMKBDKBINJOPANLMJLDMCFEJBFFK.GEEGNLAJEKEHJIAPFOIMOGEHOGOHLFNHAHEI;
-                        one_分矩.Image = IMPKEPNLCCHPCCDAICMHHHBHJLJPPBDGMILI.KMBEJHMJFMKBDKBINJOPANLMJLDMCFEJBFFK.LCAIPELHHEOMMKNAJPGMOGEHOOFLBCKMFGIP;
+                        one_大本营.Image = SessionState.Instance.BitmapThree;
+                        one_分矩.Image = SessionState.Instance.BitmapFour;
                     }
-                    one_棋子.Image = IMPKEPNLCCHPCCDAICMHHHBHJLJPPBDGMILI.KMBEJHMJFMKBDKBINJOPANLMJLDMCFEJBFFK.PBCLFIIMPHBHFFPMOFPFKDGHAPPGINOBDFBO;
-                    one_铁道.Image = IMPKEPNLCCHPCCDAICMHHHBHJLJPPBDGMILI.KMBEJHMJFMKBDKBINJOPANLMJLDMCFEJBFFK.PBCLFIIMPHBHFFPMOFPFKDGHAPPGINOBDFBO;
+                    one_棋子.Image = SessionState.Instance.BitmapOne;
+                    one_铁道.Image = SessionState.Instance.BitmapOne;
                     break;
                 case "蓝色":
                     this.EKGGPFEHGNDHNHHKPKPHJIFLBGMHCHANBGJF = 1;
-                    if (IMPKEPNLCCHPCCDAICMHHHBHJLJPPBDGMILI.KMBEJHMJFMKBDKBINJOPANLMJLDMCFEJBFFK.EONMGOJKPFFFPHKDBKBBPFLJBCBEHANMBELC["视觉设置"] == "0")
+                    if (序号(SessionState.Instance.MarkSettings.GameVisual) == "0")
                     {
-                        one_大本营.Image = IMPKEPNLCCHPCCDAICMHHHBHJLJPPBDGMILI.KMBEJHMJFMKBDKBINJOPANLMJLDMCFEJBFFK.GDNBLHIFBCJDOFIPJECKNCHECGFAONMBNGGG;
-                        one_分矩.Image = IMPKEPNLCCHPCCDAICMHHHBHJLJPPBDGMILI.KMBEJHMJFMKBDKBINJOPANLMJLDMCFEJBFFK.PBCLFIIMPHBHFFPMOFPFKDGHAPPGINOBDFBO;
+                        one_大本营.Image = SessionState.Instance.BitmapTwo;
+                        one_分矩.Image = SessionState.Instance.BitmapOne;
                     }
                     else
                     {
-                        one_大本营.Image = IMPKEPNLCCHPCCDAICMHHHBHJLJPPBDGMILI.KMBEJHMJFMKBDKBINJOPANLMJLDMCFEJBFFK.PBCLFIIMPHBHFFPMOFPFKDGHAPPGINOBDFBO;
-                        one_分矩.Image = IMPKEPNLCCHPCCDAICMHHHBHJLJPPBDGMILI.KMBEJHMJFMKBDKBINJOPANLMJLDMCFEJBFFK.GDNBLHIFBCJDOFIPJECKNCHECGFAONMBNGGG;
+                        one_大本营.Image = SessionState.Instance.BitmapOne;
+                        one_分矩.Image = SessionState.Instance.BitmapTwo;
                     }
-                    one_棋子.Image = IMPKEPNLCCHPCCDAICMHHHBHJLJPPBDGMILI.KMBEJHMJFMKBDKBINJOPANLMJLDMCFEJBFFK.LCAIPELHHEOMMKNAJPGMOGEHOOFLBCKMFGIP;
-                    one_铁道.Image = IMPKEPNLCCHPCCDAICMHHHBHJLJPPBDGMILI.KMBEJHMJFMKBDKBINJOPANLMJLDMCFEJBFFK.LCAIPELHHEOMMKNAJPGMOGEHOOFLBCKMFGIP;
+                    one_棋子.Image = SessionState.Instance.BitmapFour;
+                    one_铁道.Image = SessionState.Instance.BitmapFour;
                     break;
                 case "紫色":
                     this.EKGGPFEHGNDHNHHKPKPHJIFLBGMHCHANBGJF = 3;
-                    if (IMPKEPNLCCHPCCDAICMHHHBHJLJPPBDGMILI.KMBEJHMJFMKBDKBINJOPANLMJLDMCFEJBFFK.EONMGOJKPFFFPHKDBKBBPFLJBCBEHANMBELC["视觉设置"] == "0")
+                    if (序号(SessionState.Instance.MarkSettings.GameVisual) == "0")
                     {
-                        one_大本营.Image = IMPKEPNLCCHPCCDAICMHHHBHJLJPPBDGMILI.KMBEJHMJFMKBDKBINJOPANLMJLDMCFEJBFFK.PBCLFIIMPHBHFFPMOFPFKDGHAPPGINOBDFBO;
-                        one_分矩.Image = IMPKEPNLCCHPCCDAICMHHHBHJLJPPBDGMILI.KMBEJHMJFMKBDKBINJOPANLMJLDMCFEJBFFK.GDNBLHIFBCJDOFIPJECKNCHECGFAONMBNGGG;
+                        one_大本营.Image = SessionState.Instance.BitmapOne;
+                        one_分矩.Image = SessionState.Instance.BitmapTwo;
                     }
                     else
                     {
-                        one_大本营.Image = IMPKEPNLCCHPCCDAICMHHHBHJLJPPBDGMILI.KMBEJHMJFMKBDKBINJOPANLMJLDMCFEJBFFK.GDNBLHIFBCJDOFIPJECKNCHECGFAONMBNGGG;
-                        one_分矩.Image = IMPKEPNLCCHPCCDAICMHHHBHJLJPPBDGMILI.KMBEJHMJFMKBDKBINJOPANLMJLDMCFEJBFFK.PBCLFIIMPHBHFFPMOFPFKDGHAPPGINOBDFBO;
+                        one_大本营.Image = SessionState.Instance.BitmapTwo;
+                        one_分矩.Image = SessionState.Instance.BitmapOne;
                     }
-                    one_棋子.Image = IMPKEPNLCCHPCCDAICMHHHBHJLJPPBDGMILI.KMBEJHMJFMKBDKBINJOPANLMJLDMCFEJBFFK.GEEGNLAJEKEHJIAPFOIMOGEHOGOHLFNHAHEI;
-                    one_铁道.Image = IMPKEPNLCCHPCCDAICMHHHBHJLJPPBDGMILI.KMBEJHMJFMKBDKBINJOPANLMJLDMCFEJBFFK.GEEGNLAJEKEHJIAPFOIMOGEHOGOHLFNHAHEI;
+                    one_棋子.Image = SessionState.Instance.BitmapThree;
+                    one_铁道.Image = SessionState.Instance.BitmapThree;
                     break;
             }
             // In game mode "0" the 0-7 range takes the 8-23 image and the 24-31 range takes the
             // 32-47 image. Each board half becomes one colour: blue left and purple right in the
             // red trace.
-            if (IMPKEPNLCCHPCCDAICMHHHBHJLJPPBDGMILI.KMBEJHMJFMKBDKBINJOPANLMJLDMCFEJBFFK.EONMGOJKPFFFPHKDBKBBPFLJBCBEHANMBELC["游戏模式"] == "0")
+            if (序号(SessionState.Instance.MarkSettings.GameMode) == "0")
             {
                 one_棋子.Image = one_大本营.Image;
                 one_铁道.Image = one_分矩.Image;
@@ -839,7 +751,7 @@ namespace JIJGHBGMJMEHNCIDFAKGCMGLOACAGFNCJJEI
         /// also calls this with null arguments, which is safe because neither argument is read.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private void btn_重记_Click(object sender, EventArgs e)
+        internal void btn_重记_Click(object sender, EventArgs e)
         {
             for (int i = 0; i < 48; i++)
             {
@@ -857,27 +769,25 @@ namespace JIJGHBGMJMEHNCIDFAKGCMGLOACAGFNCJJEI
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void btn_更多_Click(object sender, EventArgs e)
         {
-            // The delegate to 开启自动记棋 is set only when the window is created here, so that window
-            // can switch this form into auto mode.
-            if (POAFBDJCAIFPFMMIHIFDBBFMLMMAFDFFDNHE.DEKJLMJELHIOKDMENPHMLKCGPNHJHBGILIFG == null)
+            // That window switches this form into auto mode through ControlFactory.
+            if (WindowManager.StatusForm == null)
             {
-                POAFBDJCAIFPFMMIHIFDBBFMLMMAFDFFDNHE.DEKJLMJELHIOKDMENPHMLKCGPNHJHBGILIFG = new EEINGKMMAJJCECFCDKIGJPEKHPDGGCLJNOIB.CFEEPBCHEOIMGGDLCPPMDHMMADFCOOLFPNDL();
-                POAFBDJCAIFPFMMIHIFDBBFMLMMAFDFFDNHE.DEKJLMJELHIOKDMENPHMLKCGPNHJHBGILIFG.KOOBADHJCLOFBOBPNLLKDIJEJKLILDOJKIEM = new EEINGKMMAJJCECFCDKIGJPEKHPDGGCLJNOIB.CFEEPBCHEOIMGGDLCPPMDHMMADFCOOLFPNDL.MDLDBCDOFKIINKHCDPOGKNEMGKOFCDCJGJHP(this.开启自动记棋);
+                WindowManager.StatusForm = new LauncherForm();
             }
-            POAFBDJCAIFPFMMIHIFDBBFMLMMAFDFFDNHE.DEKJLMJELHIOKDMENPHMLKCGPNHJHBGILIFG.Show();
-            POAFBDJCAIFPFMMIHIFDBBFMLMMAFDFFDNHE.DEKJLMJELHIOKDMENPHMLKCGPNHJHBGILIFG.Activate();
+            WindowManager.StatusForm.Show();
+            WindowManager.StatusForm.Activate();
             try
             {
                 // Compares the free working-area width right of this form with the window width.
                 // With a 1920 working area, Right 1700 and a 300-wide window, 220 < 300, so the
                 // window opens at cursor X - 300.
-                if (SystemInformation.WorkingArea.Width - this.Right > POAFBDJCAIFPFMMIHIFDBBFMLMMAFDFFDNHE.DEKJLMJELHIOKDMENPHMLKCGPNHJHBGILIFG.Width)
+                if (SystemInformation.WorkingArea.Width - this.Right > WindowManager.StatusForm.Width)
                 {
-                    POAFBDJCAIFPFMMIHIFDBBFMLMMAFDFFDNHE.DEKJLMJELHIOKDMENPHMLKCGPNHJHBGILIFG.Location = Control.MousePosition;
+                    WindowManager.StatusForm.Location = Control.MousePosition;
                 }
                 else
                 {
-                    POAFBDJCAIFPFMMIHIFDBBFMLMMAFDFFDNHE.DEKJLMJELHIOKDMENPHMLKCGPNHJHBGILIFG.Location = new System.Drawing.Point(Cursor.Position.X - POAFBDJCAIFPFMMIHIFDBBFMLMMAFDFFDNHE.DEKJLMJELHIOKDMENPHMLKCGPNHJHBGILIFG.Width, Cursor.Position.Y);
+                    WindowManager.StatusForm.Location = new System.Drawing.Point(Cursor.Position.X - WindowManager.StatusForm.Width, Cursor.Position.Y);
                 }
             }
             catch (Exception) { }
@@ -908,7 +818,7 @@ namespace JIJGHBGMJMEHNCIDFAKGCMGLOACAGFNCJJEI
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void Form_MouseDown(object sender, MouseEventArgs e)
         {
-            MPMFLMNMLHHFJCMKAMKLPHEELCIAAHOOFLPD.CFNEDEEICABOLLDDCJALHHNNGLIJOMDDOCMC.IOHFCFIEGBJPAOIKAPMPICGHLBCIIDDBNGNC((int)this.Handle);
+            Bootstrapper.DragWindow((int)this.Handle);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -918,7 +828,7 @@ namespace JIJGHBGMJMEHNCIDFAKGCMGLOACAGFNCJJEI
             // with the left one.
             if ((e.Button & MouseButtons.Left) == MouseButtons.Left)
             {
-                MPMFLMNMLHHFJCMKAMKLPHEELCIAAHOOFLPD.CFNEDEEICABOLLDDCJALHHNNGLIJOMDDOCMC.IOHFCFIEGBJPAOIKAPMPICGHLBCIIDDBNGNC((int)this.Handle);
+                Bootstrapper.DragWindow((int)this.Handle);
             }
         }
 
@@ -938,49 +848,43 @@ namespace JIJGHBGMJMEHNCIDFAKGCMGLOACAGFNCJJEI
             {
                 // On this path the window is created without the 开启自动记棋 delegate that btn_更多_Click
                 // sets.
-                if (POAFBDJCAIFPFMMIHIFDBBFMLMMAFDFFDNHE.DEKJLMJELHIOKDMENPHMLKCGPNHJHBGILIFG == null)
+                if (WindowManager.StatusForm == null)
                 {
-                    POAFBDJCAIFPFMMIHIFDBBFMLMMAFDFFDNHE.DEKJLMJELHIOKDMENPHMLKCGPNHJHBGILIFG = new EEINGKMMAJJCECFCDKIGJPEKHPDGGCLJNOIB.CFEEPBCHEOIMGGDLCPPMDHMMADFCOOLFPNDL();
-                    POAFBDJCAIFPFMMIHIFDBBFMLMMAFDFFDNHE.DEKJLMJELHIOKDMENPHMLKCGPNHJHBGILIFG.Show();
-                    POAFBDJCAIFPFMMIHIFDBBFMLMMAFDFFDNHE.DEKJLMJELHIOKDMENPHMLKCGPNHJHBGILIFG.Location = new System.Drawing.Point(Cursor.Position.X - POAFBDJCAIFPFMMIHIFDBBFMLMMAFDFFDNHE.DEKJLMJELHIOKDMENPHMLKCGPNHJHBGILIFG.Width, Cursor.Position.Y - POAFBDJCAIFPFMMIHIFDBBFMLMMAFDFFDNHE.DEKJLMJELHIOKDMENPHMLKCGPNHJHBGILIFG.Height);
-                    POAFBDJCAIFPFMMIHIFDBBFMLMMAFDFFDNHE.DEKJLMJELHIOKDMENPHMLKCGPNHJHBGILIFG.Activate();
+                    WindowManager.StatusForm = new LauncherForm();
+                    WindowManager.StatusForm.Show();
+                    WindowManager.StatusForm.Location = new System.Drawing.Point(Cursor.Position.X - WindowManager.StatusForm.Width, Cursor.Position.Y - WindowManager.StatusForm.Height);
+                    WindowManager.StatusForm.Activate();
                     return;
                 }
-                POAFBDJCAIFPFMMIHIFDBBFMLMMAFDFFDNHE.DEKJLMJELHIOKDMENPHMLKCGPNHJHBGILIFG.Show();
-                POAFBDJCAIFPFMMIHIFDBBFMLMMAFDFFDNHE.DEKJLMJELHIOKDMENPHMLKCGPNHJHBGILIFG.Location = new System.Drawing.Point(Cursor.Position.X - POAFBDJCAIFPFMMIHIFDBBFMLMMAFDFFDNHE.DEKJLMJELHIOKDMENPHMLKCGPNHJHBGILIFG.Width, Cursor.Position.Y - POAFBDJCAIFPFMMIHIFDBBFMLMMAFDFFDNHE.DEKJLMJELHIOKDMENPHMLKCGPNHJHBGILIFG.Height);
-                POAFBDJCAIFPFMMIHIFDBBFMLMMAFDFFDNHE.DEKJLMJELHIOKDMENPHMLKCGPNHJHBGILIFG.Activate();
+                WindowManager.StatusForm.Show();
+                WindowManager.StatusForm.Location = new System.Drawing.Point(Cursor.Position.X - WindowManager.StatusForm.Width, Cursor.Position.Y - WindowManager.StatusForm.Height);
+                WindowManager.StatusForm.Activate();
             }
         }
 
         /// <summary>
-        /// Every 3 seconds this finds the external window by class and title and follows it or
-        /// hides or shows this form. It then replays a pending colour choice and performs a pending
+        /// Every 3 seconds this looks for an attached game client and shows this form, or hides or
+        /// shows it when there is none. It then replays a pending colour choice and performs a pending
         /// clear of the boards.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void 定时_最前置_Tick(object sender, EventArgs e)
         {
-            // IntPtr.Zero means no matching window exists at the moment of this tick.
-            IntPtr intPtr = MPMFLMNMLHHFJCMKAMKLPHEELCIAAHOOFLPD.MFLIKONHFHHJCHMAGJPFBPKIDNDDGHGFMPOD.AMLIJHIEINFKGCHCBFKKIMFLEHAFIGMBBGHD("#32770", "四国军棋角色版");
-            if (intPtr != IntPtr.Zero)
+            // IsBusy is set by GameMonitor while a game client is attached; the client's own window
+            // is not looked up, so the form keeps its place.
+            if (SessionState.Instance.IsBusy)
             {
                 //开关
-                if (IMPKEPNLCCHPCCDAICMHHHBHJLJPPBDGMILI.KMBEJHMJFMKBDKBINJOPANLMJLDMCFEJBFFK.EONMGOJKPFFFPHKDBKBBPFLJBCBEHANMBELC["自动跟踪"] == "1")
+                if (SessionState.Instance.MarkSettings.AutoFollowGameWindow)
                 {
                     this.Show();
-                    // Reads the found window's position into 游戏窗口位置, then places this form 16
-                    // pixels right and 62 pixels below the coordinates read. A window at (100,
-                    // 200) puts this form at (116, 262).
-                    MPMFLMNMLHHFJCMKAMKLPHEELCIAAHOOFLPD.MFLIKONHFHHJCHMAGJPFBPKIDNDDGHGFMPOD.HIKDJOKLCJFNIEDCLKFCEEHBANMHPGPGKJCL(intPtr, ref this.游戏窗口位置);
-                    this.Left = this.游戏窗口位置.CKLMEFLOOMJPEKFCGAKBJGKINLBKGDCAJGHA + 16;
-                    this.Top = this.游戏窗口位置.LLAFNPOHBOOCCOCEKOKJAAFPLNAEMEBKEAPN + 62;
                 }
             }
             else
             {
                 // When no window is found, "自动隐藏" "1" hides the form and any other value keeps it
                 // shown. This runs every tick, so the form reappears when the setting changes.
-                if (IMPKEPNLCCHPCCDAICMHHHBHJLJPPBDGMILI.KMBEJHMJFMKBDKBINJOPANLMJLDMCFEJBFFK.EONMGOJKPFFFPHKDBKBBPFLJBCBEHANMBELC["自动隐藏"] == "1")
+                if (SessionState.Instance.MarkSettings.AutoVisible)
                 {
                     this.Hide();
                 }
@@ -990,7 +894,7 @@ namespace JIJGHBGMJMEHNCIDFAKGCMGLOACAGFNCJJEI
                 }
             }
             //自动换色
-            if (IMPKEPNLCCHPCCDAICMHHHBHJLJPPBDGMILI.KMBEJHMJFMKBDKBINJOPANLMJLDMCFEJBFFK.EDOFHFCMENGNBEBDOFOBHAGODKNCMJKLCMHO == 0)
+            if (SessionState.Instance.Mode == 0)
             {
                 // A zero value ends the tick here, skipping both the colour replay and the 开局重记
                 // clear; both stay pending until a later tick.
@@ -998,38 +902,47 @@ namespace JIJGHBGMJMEHNCIDFAKGCMGLOACAGFNCJJEI
             }
             // With "自动换色" "1", a colour chosen since the last tick is applied again. After startup
             // the restyle picks red (index 0), so the first such tick clicks red once more.
-            if (IMPKEPNLCCHPCCDAICMHHHBHJLJPPBDGMILI.KMBEJHMJFMKBDKBINJOPANLMJLDMCFEJBFFK.PGHJIADMNEKPAPBKJBEDJJFDONMLAFLADHFL["自动换色"] == "1")
+            if (SessionState.Instance.ChessSettings.AutoColor)
             {
-                // The PerformClick below sets the index again to the same value, so the reset to
-                // -1 must come after the switch or the colour would replay on every tick.
-                if (this.EKGGPFEHGNDHNHHKPKPHJIFLBGMHCHANBGJF != -1)
-                {
-                    switch (this.EKGGPFEHGNDHNHHKPKPHJIFLBGMHCHANBGJF)
-                    {
-                        case 0:
-                            this.红色ToolStripMenuItem.PerformClick();
-                            break;
-                        case 1:
-                            this.蓝色ToolStripMenuItem.PerformClick();
-                            break;
-                        case 2:
-                            this.绿色ToolStripMenuItem.PerformClick();
-                            break;
-                        case 3:
-                            this.紫色ToolStripMenuItem.PerformClick();
-                            break;
-                    }
-                    this.EKGGPFEHGNDHNHHKPKPHJIFLBGMHCHANBGJF = -1;
-                }
+                重放换色();
             }
 
             //开局重记
-            if (IMPKEPNLCCHPCCDAICMHHHBHJLJPPBDGMILI.KMBEJHMJFMKBDKBINJOPANLMJLDMCFEJBFFK.PGHJIADMNEKPAPBKJBEDJJFDONMLAFLADHFL["开局重记"] == "1" && PBGAMBHNAALPLBIMFFHFAFPPFLFMEBEOHLPM)
+            if (SessionState.Instance.ChessSettings.AutoClear && PBGAMBHNAALPLBIMFFHFAFPPFLFMEBEOHLPM)
             {
                 // Clears both boards once and lowers the flag, so a single raise never repeats the
                 // clear.
                 btn_重记_Click(null, null);
                 PBGAMBHNAALPLBIMFFHFAFPPFLFMEBEOHLPM = false;
+            }
+        }
+
+        /// <summary>
+        /// Applies the pending colour index once and resets it to -1; ControlFactory calls it with
+        /// the game's colour.
+        /// </summary>
+        internal void 重放换色()
+        {
+            // The PerformClick below sets the index again to the same value, so the reset to
+            // -1 must come after the switch or the colour would replay on every tick.
+            if (this.EKGGPFEHGNDHNHHKPKPHJIFLBGMHCHANBGJF != -1)
+            {
+                switch (this.EKGGPFEHGNDHNHHKPKPHJIFLBGMHCHANBGJF)
+                {
+                    case 0:
+                        this.红色ToolStripMenuItem.PerformClick();
+                        break;
+                    case 1:
+                        this.蓝色ToolStripMenuItem.PerformClick();
+                        break;
+                    case 2:
+                        this.绿色ToolStripMenuItem.PerformClick();
+                        break;
+                    case 3:
+                        this.紫色ToolStripMenuItem.PerformClick();
+                        break;
+                }
+                this.EKGGPFEHGNDHNHHKPKPHJIFLBGMHCHANBGJF = -1;
             }
         }
 
@@ -1045,9 +958,9 @@ namespace JIJGHBGMJMEHNCIDFAKGCMGLOACAGFNCJJEI
             // "收起".
             if (button.Tag.ToString() == "展开")
             {
-                if (IMPKEPNLCCHPCCDAICMHHHBHJLJPPBDGMILI.KMBEJHMJFMKBDKBINJOPANLMJLDMCFEJBFFK.HEHKOGACALDINFPIIGELEJKOLJAAFBPCDGAI["导航样式"] == "0")
+                if (!SessionState.Instance.DisplaySettings.IsNavigateFontMode)
                 {
-                    button.Image = global::四国军棋记棋器_C版_.Properties.图标图片.tool_hide;
+                    button.Image = Resources2.GetBitmap4();
                 }
                 else
                 {
@@ -1058,9 +971,9 @@ namespace JIJGHBGMJMEHNCIDFAKGCMGLOACAGFNCJJEI
                 this.Height = this.布局_Header_工具栏.Bottom + 1;
                 return;
             }
-            if (IMPKEPNLCCHPCCDAICMHHHBHJLJPPBDGMILI.KMBEJHMJFMKBDKBINJOPANLMJLDMCFEJBFFK.HEHKOGACALDINFPIIGELEJKOLJAAFBPCDGAI["导航样式"] == "0")
+            if (!SessionState.Instance.DisplaySettings.IsNavigateFontMode)
             {
-                button.Image = global::四国军棋记棋器_C版_.Properties.图标图片.tool_show;
+                button.Image = Resources2.GetBitmap6();
             }
             else
             {
@@ -1073,50 +986,20 @@ namespace JIJGHBGMJMEHNCIDFAKGCMGLOACAGFNCJJEI
         }
 
         /// <summary>
-        /// Runs on the BackgroundWorker's thread, so nothing here may touch controls. It passes
-        /// 3000 to IONGNIBAIOCLJBOJOGAIAKPDALMHLLBKEMDC, then stores
-        /// HBDJNKMOJMBFDOLIBLKNOFPEINJPEPLMPPFL's result as e.Result.
-        /// </summary>
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private void 线程_自动更新_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
-        {
-            MPMFLMNMLHHFJCMKAMKLPHEELCIAAHOOFLPD.CFNEDEEICABOLLDDCJALHHNNGLIJOMDDOCMC.IONGNIBAIOCLJBOJOGAIAKPDALMHLLBKEMDC(3000);
-            e.Result = MPMFLMNMLHHFJCMKAMKLPHEELCIAAHOOFLPD.FLEHDJAIBDOJEKJILJMPNJBIBBMJEJKFCFKB.HBDJNKMOJMBFDOLIBLKNOFPEINJPEPLMPPFL();
-        }
-
-        /// <summary>
-        /// Runs on the UI thread after DoWork. A false result opens one
-        /// GKDICOMGBOKCGDEAHPMKBBPGKLJGEKONOJBI window, and only if none is stored yet.
-        /// </summary>
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private void 线程_自动更新_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
-        {
-            try
-            {
-                // If DoWork threw, reading e.Result throws, and the catch drops the error, so no
-                // window opens. A non-bool result also lands in the catch.
-                if (!(bool)e.Result && POAFBDJCAIFPFMMIHIFDBBFMLMMAFDFFDNHE.GLEGOINIPHENPCBCOLMLPDPMLJDHINJEADDJ == null)
-                {
-                    POAFBDJCAIFPFMMIHIFDBBFMLMMAFDFFDNHE.GLEGOINIPHENPCBCOLMLPDPMLJDHINJEADDJ = new EEINGKMMAJJCECFCDKIGJPEKHPDGGCLJNOIB.GKDICOMGBOKCGDEAHPMKBBPGKLJGEKONOJBI();
-                    POAFBDJCAIFPFMMIHIFDBBFMLMMAFDFFDNHE.GLEGOINIPHENPCBCOLMLPDPMLJDHINJEADDJ.Show();
-                }
-            }
-            catch (Exception) { }
-        }
-
-        /// <summary>
         /// Leaves auto mode after a yes/no prompt. It restores both manual boards, the narrow width
         /// and the two disabled buttons, then drops pending queue entries and stops the 1-second
         /// timer.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private void btn_手动记棋_Click(object sender, System.EventArgs e)
+        internal void btn_手动记棋_Click(object sender, System.EventArgs e)
         {
-            if (MessageBox.Show("确认返回普通模式吗？", "提示", MessageBoxButtons.YesNo, MessageBoxIcon.Information) == DialogResult.No)
+            // ControlFactory passes a null sender after the menu has already asked.
+            if (sender != null && MessageBox.Show("确认返回普通模式吗？", "提示", MessageBoxButtons.YesNo, MessageBoxIcon.Information) == DialogResult.No)
             {
                 return;
             }
             this.CMONNDELOIGGBHONLDPFKCCKJIAEAEKPDIEE = false;
+            SessionState.Instance.MarkSettings.PanelType = SessionState.Instance.MarkSettings.PanelNormal;
             布局_Body_明记面板.Visible = true;
             布局_Body_暗记面板.Visible = true;
             this.布局_Body_自动记棋面板.Visible = false;
@@ -1136,7 +1019,7 @@ namespace JIJGHBGMJMEHNCIDFAKGCMGLOACAGFNCJJEI
         /// reset, empties the queue and all eight coloured panels, then starts the 1-second timer.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private void 开启自动记棋()
+        internal void 开启自动记棋()
         {
             this.CMONNDELOIGGBHONLDPFKCCKJIAEAEKPDIEE = true;
             布局_Body_明记面板.Visible = false;
@@ -1176,7 +1059,7 @@ namespace JIJGHBGMJMEHNCIDFAKGCMGLOACAGFNCJJEI
         {
             // Returns before touching the queue, so entries wait rather than being lost while this
             // value is zero.
-            if (IMPKEPNLCCHPCCDAICMHHHBHJLJPPBDGMILI.KMBEJHMJFMKBDKBINJOPANLMJLDMCFEJBFFK.EDOFHFCMENGNBEBDOFOBHAGODKNCMJKLCMHO == 0)
+            if (SessionState.Instance.Mode == 0)
             {
                 return;
             }
@@ -1318,7 +1201,7 @@ namespace JIJGHBGMJMEHNCIDFAKGCMGLOACAGFNCJJEI
 
         /// <summary>
         /// Adds the box to the upper or lower panel of its colour. Pieces 11, 15, 18 and 21 go down
-        /// and all others up; with "自记排序" on, pieces 8 to 19 are moved to the front of their panel.
+        /// and all others up.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void 放置记棋棋子(int 颜色, int 棋子, PictureBox 棋子框)
@@ -1379,12 +1262,6 @@ namespace JIJGHBGMJMEHNCIDFAKGCMGLOACAGFNCJJEI
                     }
                     break;
             }
-            // BringToFront places the box first in its panel's flow. With sorting on, piece 9
-            // appears at the start while piece 5 is appended at the end.
-            if (IMPKEPNLCCHPCCDAICMHHHBHJLJPPBDGMILI.KMBEJHMJFMKBDKBINJOPANLMJLDMCFEJBFFK.PGHJIADMNEKPAPBKJBEDJJFDONMLAFLADHFL["自记排序"] == "1" && 棋子 > 7 && 棋子 < 20 && 棋子 != 3)
-            {
-                棋子框.BringToFront();
-            }
         }
 
         /// <summary>
@@ -1397,11 +1274,11 @@ namespace JIJGHBGMJMEHNCIDFAKGCMGLOACAGFNCJJEI
             switch (颜色)
             {
                 case 0:
-                    return IMPKEPNLCCHPCCDAICMHHHBHJLJPPBDGMILI.KMBEJHMJFMKBDKBINJOPANLMJLDMCFEJBFFK.PBCLFIIMPHBHFFPMOFPFKDGHAPPGINOBDFBO;
+                    return SessionState.Instance.BitmapOne;
                 case 1:
-                    return IMPKEPNLCCHPCCDAICMHHHBHJLJPPBDGMILI.KMBEJHMJFMKBDKBINJOPANLMJLDMCFEJBFFK.GEEGNLAJEKEHJIAPFOIMOGEHOGOHLFNHAHEI;
+                    return SessionState.Instance.BitmapThree;
                 case 2:
-                    return IMPKEPNLCCHPCCDAICMHHHBHJLJPPBDGMILI.KMBEJHMJFMKBDKBINJOPANLMJLDMCFEJBFFK.GDNBLHIFBCJDOFIPJECKNCHECGFAONMBNGGG;
+                    return SessionState.Instance.BitmapTwo;
                 default:
                     // 3 falls through to this default branch and is handled here; every value
                     // other than 0-3 returns null.
@@ -1409,7 +1286,7 @@ namespace JIJGHBGMJMEHNCIDFAKGCMGLOACAGFNCJJEI
                     {
                         return null;
                     }
-                    return IMPKEPNLCCHPCCDAICMHHHBHJLJPPBDGMILI.KMBEJHMJFMKBDKBINJOPANLMJLDMCFEJBFFK.LCAIPELHHEOMMKNAJPGMOGEHOOFLBCKMFGIP;
+                    return SessionState.Instance.BitmapFour;
             }
         }
 
@@ -1427,27 +1304,36 @@ namespace JIJGHBGMJMEHNCIDFAKGCMGLOACAGFNCJJEI
             {
                 if (红方)
                 {
-                    return GFBDEADAJFHIIANBLFPPGNNLKAGFNNLIKKNO.OIPPGNLBLAJPBJILEOEPMKGADOCHFMDBOADN[2];
+                    return SessionState.Instance.MarkImages[2];
                 }
-                return GFBDEADAJFHIIANBLFPPGNNLKAGFNNLIKKNO.AJJFOCCNBBIDKODFNCHDJDNDMNBLIFALFKIF[2];
+                return SessionState.Instance.PieceImages[2];
             }
             else
             {
                 // Bounds come from AJJFOCCNBBIDKODFNCHDJDNDMNBLIFALFKIF's length for both arrays,
                 // so the red array must be at least as long.
-                if (棋子 >= 0 && 棋子 < GFBDEADAJFHIIANBLFPPGNNLKAGFNNLIKKNO.AJJFOCCNBBIDKODFNCHDJDNDMNBLIFALFKIF.Length)
+                if (棋子 >= 0 && 棋子 < SessionState.Instance.PieceImages.Length)
                 {
                     if (红方)
                     {
-                        return GFBDEADAJFHIIANBLFPPGNNLKAGFNNLIKKNO.OIPPGNLBLAJPBJILEOEPMKGADOCHFMDBOADN[棋子];
+                        return SessionState.Instance.MarkImages[棋子];
                     }
-                    return GFBDEADAJFHIIANBLFPPGNNLKAGFNNLIKKNO.AJJFOCCNBBIDKODFNCHDJDNDMNBLIFALFKIF[棋子];
+                    return SessionState.Instance.PieceImages[棋子];
                 }
                 else
                 {
                     return null;
                 }
             }
+        }
+
+        /// <summary>
+        /// The settings keep the options "0", "1" and "2" as these three string-table values; this
+        /// gives back the option's number as text, or "-1" for anything else.
+        /// </summary>
+        private static string 序号(string value)
+        {
+            return Array.IndexOf(new string[] { StringTable.bpq(1169877471), StringTable.bpq(1169877399), StringTable.bpq(1169877327) }, value).ToString();
         }
 
         /// <summary>
@@ -1495,7 +1381,6 @@ namespace JIJGHBGMJMEHNCIDFAKGCMGLOACAGFNCJJEI
             this.托盘图标 = new System.Windows.Forms.NotifyIcon(this.components);
             this.定时_最前置 = new Timer(this.components);
             this.提示框 = new ToolTip(this.components);
-            this.线程_自动更新 = new System.ComponentModel.BackgroundWorker();
             this.布局_Body_自动记棋面板 = new FlowLayoutPanel();
             this.布局_Body_自动记棋面板_上 = new FlowLayoutPanel();
             this.面板容器_自动记棋_红_上 = new FlowLayoutPanel();
@@ -1743,9 +1628,6 @@ namespace JIJGHBGMJMEHNCIDFAKGCMGLOACAGFNCJJEI
             //定时_最前置
             this.定时_最前置.Interval = 3000;
             this.定时_最前置.Tick += new EventHandler(this.定时_最前置_Tick);
-            //线程_自动更新
-            this.线程_自动更新.DoWork += new System.ComponentModel.DoWorkEventHandler(this.线程_自动更新_DoWork);
-            this.线程_自动更新.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.线程_自动更新_RunWorkerCompleted);
             //记棋面板
             this.布局_Body_自动记棋面板.BackColor = System.Drawing.Color.Transparent;
             this.布局_Body_自动记棋面板.Controls.Add(this.布局_Body_自动记棋面板_上);
@@ -1874,4 +1756,3 @@ namespace JIJGHBGMJMEHNCIDFAKGCMGLOACAGFNCJJEI
 
         }
     }
-}
