@@ -1,10 +1,10 @@
 /*
  * Runs the small borderless, always-on-top panel and all of its behaviour. The constructor sizes
  * the window from saved settings. It builds 48 clickable boxes for each of two manual boards,
- * applies the saved look, may start auto-record mode, and starts a 3-second
- * timer last. Settings are read from SessionState.Instance.MarkSettings, ChessSettings and
- * DisplaySettings and written through SessionState.SaveSettings. The colour menu stores a colour index in EKGGPFEHGNDHNHHKPKPHJIFLBGMHCHANBGJF, which
- * the 3-second timer can replay. Auto-record mode takes one "a|b[|red]" string per second from
+ * applies the saved look, may start auto-record mode, and starts a 3-second timer last. Settings
+ * are read from SessionState.Instance.MarkSettings, ChessSettings and DisplaySettings and written
+ * through SessionState.SaveSettings. The colour menu stores a colour index in
+ * EKGGPFEHGNDHNHHKPKPHJIFLBGMHCHANBGJF, which the 3-second timer can replay. Auto-record mode takes one "a|b[|red]" string per second from
  * EHEAMFJKLIBKIDPADIOLNGJJGGFEBAPAFLDP and turns it into a coloured box in one of eight panels.
  */
 using System;

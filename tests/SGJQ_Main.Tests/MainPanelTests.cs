@@ -1,0 +1,237 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Diagnostics;
+using System.IO;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+/// <summary>
+/// The main panel, its piece picker, ControlFactory and the pop-up menu (issue 3).
+/// </summary>
+public class MainPanelTests : IDisposable
+{
+    private readonly MainForm2 panel;
+
+    public MainPanelTests()
+    {
+        // xunit runs a shadow copy of the program; the Windows API stand-in must sit beside it.
+        string native = Path.Combine(Path.GetDirectoryName(typeof(MainForm2).Assembly.Location), "libkernel32.so");
+        if (!File.Exists(native))
+        {
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "libkernel32.so"), native);
+        }
+        SessionState.Instance = new SessionState { SettingsFilePath = Path.GetTempFileName() };
+        SessionState.Instance.LoadSettings();
+        Bootstrapper.Start();
+        ControlFactory.Instance = new ControlFactory();
+        panel = new MainForm2();
+        panel.Show();
+        Application.DoEvents();
+    }
+
+    public void Dispose()
+    {
+        panel.Dispose();
+    }
+
+    private static void Pump(Func<bool> done)
+    {
+        for (int i = 0; i < 300 && !done(); i++)
+        {
+            Application.DoEvents();
+            Thread.Sleep(10);
+        }
+    }
+
+    private static void Click(Control control, MouseButtons button)
+    {
+        typeof(Control).GetMethod("OnMouseClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { new MouseEventArgs(button, 1, 1, 1, 0) });
+    }
+
+    private Control Find(Control parent, string name)
+    {
+        return parent.Controls.Find(name, true)[0];
+    }
+
+    private PictureBox Box(string container, int index)
+    {
+        return (PictureBox)Find(panel, container).Controls[index];
+    }
+
+    /// <summary>Clicks a menu button and returns the text of the message box it shows, if any.</summary>
+    private static string MessageOf(Button button)
+    {
+        string text = null;
+        var timer = new System.Windows.Forms.Timer { Interval = 100 };
+        timer.Tick += (sender, e) =>
+        {
+            foreach (Form form in Application.OpenForms)
+            {
+                if (form.GetType().Name == "MessageBoxForm")
+                {
+                    text = (string)form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+                    timer.Stop();
+                    form.Close();
+                    return;
+                }
+            }
+        };
+        timer.Start();
+        button.PerformClick();
+        timer.Stop();
+        return text;
+    }
+
+    [Fact]
+    public void ClearShowsEveryPresetBoxAndTheColourMenuPaintsTheBoards()
+    {
+        PictureBox preset = Box("面板容器_明记_左", 0);
+        Click(preset, MouseButtons.Left);
+        Assert.Null(preset.Image);
+        ((Button)Find(panel, "btn_重记")).PerformClick();
+        Assert.Same(preset.InitialImage, preset.Image);
+
+        ((ToolStripMenuItem)typeof(MainForm2).GetField("绿色ToolStripMenuItem", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(panel)).PerformClick();
+        Assert.Same(SessionState.Instance.BitmapFour, Box("面板容器_暗记_左", 0).BackgroundImage);
+        Assert.Same(SessionState.Instance.BitmapThree, Box("面板容器_明记_右", 0).BackgroundImage);
+    }
+
+    [Fact]
+    public void ABoxTakesTheMarkChosenInThePicker()
+    {
+        PictureBox box = Box("面板容器_暗记_左", 3);
+        Click(box, MouseButtons.Left);
+        Pump(() => WindowManager.ToolForm.Visible);
+        Assert.Same(box, WindowManager.ToolForm.targetPictureBox);
+
+        Click(Find(WindowManager.ToolForm, "flowLayoutPanel3").Controls[0], MouseButtons.Right);
+        Assert.Same(SessionState.Instance.MarkImages[8], box.Image);
+        Assert.False(WindowManager.ToolForm.Visible);
+    }
+
+    [Fact]
+    public void ApplyDisplayModeFromATimerThreadColoursThePanel()
+    {
+        new Thread(() => ControlFactory.Instance.ApplyDisplayMode(ControlFactory.DisplayMode.Color, 1, 0, false)).Start();
+        Pump(() => Box("面板容器_暗记_左", 0).BackgroundImage == SessionState.Instance.BitmapTwo);
+        Assert.Same(SessionState.Instance.BitmapTwo, Box("面板容器_暗记_左", 0).BackgroundImage);
+        Assert.Equal(-1, panel.EKGGPFEHGNDHNHHKPKPHJIFLBGMHCHANBGJF);
+    }
+
+    [Fact]
+    public void AutoRecordFollowsThePanelTypeAndTakesTheQueueOnlyForMembers()
+    {
+        SessionState.Instance.MarkSettings.PanelType = "AI";
+        ControlFactory.Instance.ApplyDisplayMode(ControlFactory.DisplayMode.PanelChanged, 0, 0, false);
+        Assert.True(panel.CMONNDELOIGGBHONLDPFKCCKJIAEAEKPDIEE);
+        Assert.True(ControlFactory.Instance.mn);
+
+        Control green = Find(panel, "面板容器_自动记棋_绿_上");
+        panel.EHEAMFJKLIBKIDPADIOLNGJJGGFEBAPAFLDP.Add("2|9|red");
+        Pump(() => false);
+        Assert.Empty(green.Controls);
+
+        SessionState.Instance.Mode = 1;
+        Pump(() => green.Controls.Count == 1);
+        Assert.Same(SessionState.Instance.MarkImages[9], ((PictureBox)green.Controls[0]).Image);
+        Assert.Empty(panel.EHEAMFJKLIBKIDPADIOLNGJJGGFEBAPAFLDP);
+
+        SessionState.Instance.MarkSettings.PanelType = SessionState.Instance.MarkSettings.PanelNormal;
+        ControlFactory.Instance.ApplyDisplayMode(ControlFactory.DisplayMode.PanelChanged, 0, 0, false);
+        Assert.False(panel.CMONNDELOIGGBHONLDPFKCCKJIAEAEKPDIEE);
+        Assert.True(Find(panel, "布局_Body_明记面板").Visible);
+    }
+
+    [Fact]
+    public void TheMoreButtonOpensTheMenuAndItsButtonsOpenTheirWindows()
+    {
+        WindowManager.StatusForm = null;
+        ((Button)Find(panel, "btn_更多")).PerformClick();
+        LauncherForm menu = WindowManager.StatusForm;
+        Assert.True(menu.Visible);
+
+        ((Button)Find(menu, "bed")).PerformClick();
+        Assert.Equal(2, WindowManager.RetryCount);
+        Assert.NotNull(WindowManager.PreviewForm);
+
+        WindowManager.ResultForm = null;
+        ((Button)Find(menu, "bee")).PerformClick();
+        Assert.True(WindowManager.ResultForm.Visible);
+        WindowManager.ResultForm.Close();
+        Assert.Null(WindowManager.ResultForm);
+
+        WindowManager.PreviewForm.Dispose();
+        WindowManager.PreviewForm = null;
+        menu.Dispose();
+    }
+
+    [Fact]
+    public void TheMenuRefusesWithoutAClientOrMembership()
+    {
+        LauncherForm menu = new LauncherForm();
+        menu.Show();
+        WindowManager.SearchForm = null;
+        WindowManager.SettingsForm = null;
+        Assert.Equal(StringTable.Get(1169859284), MessageOf((Button)Find(menu, "bem")));
+        Assert.Equal(StringTable.Get(1169859284), MessageOf((Button)Find(menu, "bek")));
+        Assert.Null(WindowManager.SettingsForm);
+
+        SessionState.Instance.IsBusy = true;
+        Assert.Equal(StringTable.Get(1169867420), MessageOf((Button)Find(menu, "beb")));
+        Assert.Null(WindowManager.SearchForm);
+        Assert.NotEqual("AI", SessionState.Instance.MarkSettings.PanelType);
+
+        SessionState.Instance.Mode = 1;
+        SessionState.Instance.MarkSettings.LocationEnregistor = "210,220";
+        Assert.Null(MessageOf((Button)Find(menu, "beb")));
+        Assert.Equal(new System.Drawing.Point(210, 220), WindowManager.SearchForm.Location);
+        WindowManager.SearchForm.Close();
+        menu.Dispose();
+    }
+
+    /// <summary>
+    /// Exit ends the process, so the program is started twice in a child process: the first run
+    /// moves the panel and the overlay and exits through the menu, the second prints where they open.
+    /// </summary>
+    [Fact]
+    public void ExitSavesThePositionsTheNextStartReads()
+    {
+        string bin = AppDomain.CurrentDomain.BaseDirectory;
+        string dir = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
+        Directory.CreateDirectory(dir);
+        var parameters = new CompilerParameters(new[] { Path.Combine(bin, "SGJQ_Main.exe"), "System.dll", "System.Drawing.dll", "System.Windows.Forms.dll" }, Path.Combine(dir, "SGJQ_Main.Tests.exe")) { GenerateExecutable = true };
+        CompilerResults compiled = new Microsoft.CSharp.CSharpCodeProvider().CompileAssemblyFromSource(parameters, @"
+            using System; using System.Drawing; using System.Reflection; using System.Windows.Forms;
+            static class Driver {
+                [STAThread] static void Main() {
+                    typeof(Program).GetMethod(""InitializeApplication"", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+                    MainForm2 panel = new MainForm2();
+                    panel.Show();
+                    Console.WriteLine(panel.Location + "" "" + WindowManager.OverlayForm.Location);
+                    panel.Location = new Point(150, 160);
+                    WindowManager.OverlayForm.Location = new Point(170, 180);
+                    LauncherForm menu = new LauncherForm();
+                    menu.Show();
+                    ((Button)menu.Controls.Find(""bej"", true)[0]).PerformClick();
+                }
+            }");
+        Assert.Empty(compiled.Errors);
+        string Run()
+        {
+            var start = new ProcessStartInfo("mono", Path.Combine(dir, "SGJQ_Main.Tests.exe")) { UseShellExecute = false, RedirectStandardOutput = true };
+            start.EnvironmentVariables["XDG_CONFIG_HOME"] = dir;
+            start.EnvironmentVariables["MONO_PATH"] = bin;
+            using (Process process = Process.Start(start))
+            {
+                string output = process.StandardOutput.ReadToEnd();
+                process.WaitForExit();
+                Assert.Equal(0, process.ExitCode);
+                return output;
+            }
+        }
+        Run();
+        Assert.Contains("{X=150,Y=160} {X=170,Y=180}", Run());
+    }
+}
