@@ -5,7 +5,8 @@
  * are read from SessionState.Instance.MarkSettings, ChessSettings and DisplaySettings and written
  * through SessionState.SaveSettings. The colour menu stores a colour index in
  * EKGGPFEHGNDHNHHKPKPHJIFLBGMHCHANBGJF, which the 3-second timer can replay. Auto-record mode
- * takes one "a|b[|red]" string per second from EHEAMFJKLIBKIDPADIOLNGJJGGFEBAPAFLDP and turns it into a coloured box in one of eight panels.
+ * takes one "a|b[|red]" string per second from EHEAMFJKLIBKIDPADIOLNGJJGGFEBAPAFLDP and turns
+ * it into a coloured box in one of eight panels.
  */
 using System;
 using System.Collections.Generic;
