@@ -33,6 +33,6 @@ internal sealed class LocalizedResources
 
 	internal static Stream GetResourceStream()
 	{
-		return LocalizedResources.GetResourceManager().GetStream(nameof(GetResourceStream), LocalizedResources.resourceCulture);
+		return new MemoryStream((byte[])LocalizedResources.GetResourceManager().GetObject(nameof(GetResourceStream), LocalizedResources.resourceCulture));
 	}
 }
