@@ -2,6 +2,7 @@ using System;
 using System.CodeDom.Compiler;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -16,12 +17,6 @@ public class MainPanelTests : IDisposable
 
     public MainPanelTests()
     {
-        // xunit runs a shadow copy of the program; the Windows API stand-in must sit beside it.
-        string native = Path.Combine(Path.GetDirectoryName(typeof(MainForm2).Assembly.Location), "libkernel32.so");
-        if (!File.Exists(native))
-        {
-            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "libkernel32.so"), native);
-        }
         SessionState.Instance = new SessionState { SettingsFilePath = Path.GetTempFileName() };
         SessionState.Instance.LoadSettings();
         Bootstrapper.Start();
@@ -31,9 +26,13 @@ public class MainPanelTests : IDisposable
         Application.DoEvents();
     }
 
+    /// <summary>Leaves no window open, the picker and the tray balloon included.</summary>
     public void Dispose()
     {
-        panel.Dispose();
+        foreach (Form form in Application.OpenForms.OfType<Form>().ToList())
+        {
+            form.Dispose();
+        }
     }
 
     private static void Pump(Func<bool> done)
@@ -162,9 +161,7 @@ public class MainPanelTests : IDisposable
         WindowManager.ResultForm.Close();
         Assert.Null(WindowManager.ResultForm);
 
-        WindowManager.PreviewForm.Dispose();
         WindowManager.PreviewForm = null;
-        menu.Dispose();
     }
 
     [Fact]
@@ -188,7 +185,6 @@ public class MainPanelTests : IDisposable
         Assert.Null(MessageOf((Button)Find(menu, "beb")));
         Assert.Equal(new System.Drawing.Point(210, 220), WindowManager.SearchForm.Location);
         WindowManager.SearchForm.Close();
-        menu.Dispose();
     }
 
     /// <summary>
