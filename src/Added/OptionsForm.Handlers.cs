@@ -35,7 +35,9 @@ public sealed partial class OptionsForm
 	public OptionsForm()
 	{
 		InitializeComponent();
-		Size = new Size(600, 535);
+		// The window ends with the title bar's width and the button bar's bottom (600 by 535 as
+		// designed), whatever the font scaling made of them.
+		ClientSize = new Size(sd.Width, sf.Bottom);
 		// The pages are built on the hidden tab control; their panels are shown in the content
 		// panel, where BringToFront puts the chosen one first.
 		vi.Controls.AddRange(new Control[] { tk, ux, vq, wc, zb, we, wl, wx, te });

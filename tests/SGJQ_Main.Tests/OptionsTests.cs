@@ -101,6 +101,8 @@ public class OptionsTests : IDisposable
         StartTests.StartSession();
         OptionsForm form = Open();
         Click(form, "tv");
+        Click(form, "normalRadio");
+        Click(form, "ug");
         C<CheckBox>(form, "uu").Checked = !SessionState.Instance.MarkSettings.AutoFollowGameWindow;
         bool follow = C<CheckBox>(form, "uu").Checked;
         C<NumericUpDown>(form, "adc").Value = 35;
@@ -109,6 +111,8 @@ public class OptionsTests : IDisposable
 
         SessionState state = StartTests.StartSession();
         Assert.Equal(StringTable.bpq(1169877399), state.MarkSettings.GameVisual);
+        Assert.Equal(StringTable.bpq(1169877399), state.MarkSettings.PanelType);
+        Assert.Equal(StringTable.bpq(1169877399), state.MarkSettings.PanelNormal);
         Assert.Equal(follow, state.MarkSettings.AutoFollowGameWindow);
         Assert.Equal(35, state.DisplaySettings.ChessSize);
         Assert.Equal(StringTable.bpq(1169877327), state.DisplaySettings.Style);
