@@ -238,9 +238,9 @@ public sealed class LauncherForm : Form
         {
             // Switching to AI needs no confirmation, but switching back asks first and then
             // restores PanelNormal.
-            if (SessionState.Instance.MarkSettings.PanelType != "AI")
+            if (SessionState.Instance.MarkSettings.PanelType != StringTable.bpq(1169869733))
             {
-                SessionState.Instance.MarkSettings.PanelType = "AI";
+                SessionState.Instance.MarkSettings.PanelType = StringTable.bpq(1169869733);
                 //设置AI窗口信息
                 ControlFactory.Instance.ApplyDisplayMode(ControlFactory.DisplayMode.PanelChanged, 0, 0, false); 
                 aiButton.Text = StringTable.Get(1169859200);
@@ -302,7 +302,7 @@ public sealed class LauncherForm : Form
     private void LauncherForm_Activated(object sender, System.EventArgs e)
     {
         //更新按钮说明
-        if (SessionState.Instance.MarkSettings.PanelType != "AI")
+        if (SessionState.Instance.MarkSettings.PanelType != StringTable.bpq(1169869733))
         {
             // The caption is recomputed from PanelType each time the menu becomes active.
             aiButton.Text = StringTable.Get(1169859200);

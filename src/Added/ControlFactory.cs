@@ -43,7 +43,7 @@ internal sealed class ControlFactory
 				break;
 			case DisplayMode.PanelChanged:
 				form.KLDBNKIBOBOLBFDFPJAAMGGGLOMPJMPEIEKO();
-				if (SessionState.Instance.MarkSettings.PanelType == "AI")
+				if (SessionState.Instance.MarkSettings.PanelType == StringTable.bpq(1169869733))
 				{
 					if (!form.CMONNDELOIGGBHONLDPFKCCKJIAEAEKPDIEE)
 					{

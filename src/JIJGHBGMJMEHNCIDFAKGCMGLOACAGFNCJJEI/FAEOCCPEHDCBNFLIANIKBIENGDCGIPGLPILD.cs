@@ -161,7 +161,7 @@ using System.Management;
                 catch (Exception) { }
             }
             //自动记棋
-            if (SessionState.Instance.MarkSettings.PanelType == "AI")
+            if (SessionState.Instance.MarkSettings.PanelType == StringTable.bpq(1169869733))
             {
                 // Entering auto mode here overrides the panel visibility just set up, hiding both
                 // manual boards.

@@ -122,7 +122,7 @@ public class MainPanelTests : IDisposable
     [Fact]
     public void AutoRecordFollowsThePanelTypeAndTakesTheQueueOnlyForMembers()
     {
-        SessionState.Instance.MarkSettings.PanelType = "AI";
+        SessionState.Instance.MarkSettings.PanelType = StringTable.bpq(1169869733);
         ControlFactory.Instance.ApplyDisplayMode(ControlFactory.DisplayMode.PanelChanged, 0, 0, false);
         Assert.True(panel.CMONNDELOIGGBHONLDPFKCCKJIAEAEKPDIEE);
         Assert.True(ControlFactory.Instance.mn);
@@ -178,7 +178,7 @@ public class MainPanelTests : IDisposable
         SessionState.Instance.IsBusy = true;
         Assert.Equal(StringTable.Get(1169867420), MessageOf((Button)Find(menu, "beb")));
         Assert.Null(WindowManager.SearchForm);
-        Assert.NotEqual("AI", SessionState.Instance.MarkSettings.PanelType);
+        Assert.NotEqual(StringTable.bpq(1169869733), SessionState.Instance.MarkSettings.PanelType);
 
         SessionState.Instance.Mode = 1;
         SessionState.Instance.MarkSettings.LocationEnregistor = "210,220";
