@@ -162,7 +162,7 @@ internal sealed class ProcessWatcher
 				if (SessionState.Instance.ChessSettings.AutoClear && clearPending)
 				{
 					clearPending = false;
-					ControlFactory.Instance.nt(ControlFactory.DisplayMode.Clear, 0, 0, false);
+					ControlFactory.Instance.ApplyDisplayMode(ControlFactory.DisplayMode.Clear, 0, 0, false);
 				}
 				int color = ProcessMemory.ReadIntByHandle(OffsetTable.Instance.ColorOffset, gameProcess.Handle);
 				// Colour is reapplied when it changes, or when ControlFactory.Instance.mn is set,
@@ -171,7 +171,7 @@ internal sealed class ProcessWatcher
 				{
 					lastColor = color;
 					ControlFactory.Instance.mn = false;
-					ControlFactory.Instance.nt(ControlFactory.DisplayMode.Color, color, 0, false);
+					ControlFactory.Instance.ApplyDisplayMode(ControlFactory.DisplayMode.Color, color, 0, false);
 				}
 			}
 			else if (state > 0 && state < 3)

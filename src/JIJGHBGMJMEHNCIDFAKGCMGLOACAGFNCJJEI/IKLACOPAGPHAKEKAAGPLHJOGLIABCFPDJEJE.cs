@@ -1,9 +1,9 @@
 /*
  * Watches a replay folder for new .jgs files and, while auto-replay is on and the helper is
  * active, opens each one written in the current minute. A two-second timer drops the ids of
- * tracked processes that have exited and records how many JunQiRpg processes are running. It then
- * tracks each new process that passes a value check. A shared counter is raised or lowered with
- * every add or drop, so it stays equal to the tracked list's count.
+ * tracked processes that have exited. It then tracks each new JunQiRpg process that passes a
+ * value check and attaches a ProcessWatcher to it. SessionState.IsBusy is true while the tracked
+ * list is not empty.
  */
 using System;
 using System.Collections.Generic;
@@ -11,10 +11,9 @@ using System.Diagnostics;
 using System.IO;
 using Microsoft.Win32;
 
-namespace JIJGHBGMJMEHNCIDFAKGCMGLOACAGFNCJJEI
-{
-    class IKLACOPAGPHAKEKAAGPLHJOGLIABCFPDJEJE
+    internal class GameMonitor
     {
+        internal static GameMonitor Instance;
         /// <summary>
         /// Only *.jgs files raise events; the folder is set when the helper starts.
         /// </summary>
@@ -25,23 +24,26 @@ namespace JIJGHBGMJMEHNCIDFAKGCMGLOACAGFNCJJEI
         /// </summary>
         private List<int> trackedProcessIds = new List<int>();
         /// <summary>
-        /// Call this once: each call adds another handler, so a second call would open every file
-        /// twice. It always returns true.
+        /// No live setting names the replay folder (nor holds the auto-replay switch), so the
+        /// watch is wired but never started.
         /// </summary>
-        internal bool GAODIEHOELAPFKEHLCNBDHBLEIANCCOLAJFG()
+        internal GameMonitor()
         {
             replayWatcher.Created += new FileSystemEventHandler(OnReplayCreated);
-            replayWatcher.Path = IMPKEPNLCCHPCCDAICMHHHBHJLJPPBDGMILI.KMBEJHMJFMKBDKBINJOPANLMJLDMCFEJBFFK.EIMAHCJIEKEKBFKDKAFNEBDGIAHLGGDMHCGM;
-            replayWatcher.EnableRaisingEvents = true;
             processTimer.Elapsed += new System.Timers.ElapsedEventHandler(OnTimerElapsed);
             processTimer.Enabled = true;
-            return true;
+        }
+
+        internal void StopMonitoring()
+        {
+            processTimer.Enabled = false;
+            replayWatcher.EnableRaisingEvents = false;
         }
         private void OnReplayCreated(object sender, FileSystemEventArgs e)
         {
             try
             {
-                if (IMPKEPNLCCHPCCDAICMHHHBHJLJPPBDGMILI.KMBEJHMJFMKBDKBINJOPANLMJLDMCFEJBFFK.PGHJIADMNEKPAPBKJBEDJJFDONMLAFLADHFL["自动复盘"] == "1" && IMPKEPNLCCHPCCDAICMHHHBHJLJPPBDGMILI.KMBEJHMJFMKBDKBINJOPANLMJLDMCFEJBFFK.EDOFHFCMENGNBEBDOFOBHAGODKNCMJKLCMHO == 1)
+                if (SessionState.Instance.Mode == 1)
                 {
                     // The format runs down to the minute, so a file last written at 3:07 matches
                     // only while the clock still reads 3:07.
@@ -64,7 +66,7 @@ namespace JIJGHBGMJMEHNCIDFAKGCMGLOACAGFNCJJEI
 
             try
             {
-                if (IMPKEPNLCCHPCCDAICMHHHBHJLJPPBDGMILI.KMBEJHMJFMKBDKBINJOPANLMJLDMCFEJBFFK.EDOFHFCMENGNBEBDOFOBHAGODKNCMJKLCMHO == 0)
+                if (SessionState.Instance.Mode == 0)
                 {
                     return;
                 }
@@ -85,33 +87,32 @@ namespace JIJGHBGMJMEHNCIDFAKGCMGLOACAGFNCJJEI
                 foreach (int del in needDelList)
                 {
                     trackedProcessIds.Remove(del);
-                    IMPKEPNLCCHPCCDAICMHHHBHJLJPPBDGMILI.KMBEJHMJFMKBDKBINJOPANLMJLDMCFEJBFFK.HCBAAEGDGHOOLGGDJBNKCJFNKLHPDBLAIKIP--;
                 }
                 Process[] gameProcesses = Process.GetProcessesByName("JunQiRpg");
-                // Total running clients, tracked or not.
-                IMPKEPNLCCHPCCDAICMHHHBHJLJPPBDGMILI.KMBEJHMJFMKBDKBINJOPANLMJLDMCFEJBFFK.AHGHAJHMMMBDLGFFHNPEKHDJKJHPGGJDCOOE = gameProcesses.Length;
                 foreach (Process gameProcess in gameProcesses)
                 {
                     int processId = gameProcess.Id;
                     if (!trackedProcessIds.Contains(processId))
                     {
-                        string memoryValue = MPMFLMNMLHHFJCMKAMKLPHEELCIAAHOOFLPD.NEDCPGDKKKDLKGODLGCODPGOIPHEONJGGMPH.CDMOKFIPFENCPIBDJIBOAGLIFMJLFJILJMLE(4840760, processId).ToString();
-                        // The value must have at least six characters, so "12345" fails. The last
-                        // check runs only when the earlier ones pass.
-                        if (memoryValue != "" && memoryValue != "0" && memoryValue.Length > 5 && new EJJIHIPMGCBHLAOLBKMABJOPEMFEGJBLDDPG().GPBAIOOILFIBOFCLFJPDKEGHOHLNGDHLMJCB(processId))
+                        nint handle = ProcessMemory.OpenProcessById(processId);
+                        string memoryValue = ProcessMemory.ReadIntByHandle(4840760, handle).ToString();
+                        ProcessMemory.CloseHandleSafely(handle);
+                        // The value must have at least six characters, so "12345" fails. It sits
+                        // at a variant-A address, so a client that passes is read with that layout.
+                        if (memoryValue != "" && memoryValue != "0" && memoryValue.Length > 5)
                         {
-                            trackedProcessIds.Add(processId);
-                            IMPKEPNLCCHPCCDAICMHHHBHJLJPPBDGMILI.KMBEJHMJFMKBDKBINJOPANLMJLDMCFEJBFFK.HCBAAEGDGHOOLGGDJBNKCJFNKLHPDBLAIKIP++;
+                            OffsetTable.Instance.ApplyOffsetsVariantA();
+                            if (new ProcessWatcher().Attach(processId))
+                            {
+                                trackedProcessIds.Add(processId);
+                            }
                         }
                     }
                 }
+                SessionState.Instance.IsBusy = trackedProcessIds.Count > 0;
             }
             catch (Exception)
             {
             }
         }
     }
-
-
-
-}
