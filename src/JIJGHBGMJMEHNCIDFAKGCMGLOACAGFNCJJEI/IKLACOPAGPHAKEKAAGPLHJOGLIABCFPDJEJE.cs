@@ -15,7 +15,7 @@ using Microsoft.Win32;
     {
         internal static GameMonitor Instance;
         /// <summary>
-        /// Only *.jgs files raise events; the folder is set when the helper starts.
+        /// Only *.jgs files raise events; no folder is set (see the constructor).
         /// </summary>
         private FileSystemWatcher replayWatcher = new FileSystemWatcher() { Filter = "*.jgs" };
         private System.Timers.Timer processTimer = new System.Timers.Timer() { Interval = 2000, Enabled = false };
