@@ -16,7 +16,7 @@ public sealed class MainForm : Form
     PictureBox[] secondColList = new PictureBox[30];
     PictureBox[] thirdColList = new PictureBox[30];
     PictureBox[] forthColList = new PictureBox[30];
-    SaveFileDialog sfd = new SaveFileDialog() { Filter = StringTable.bpq(1169878585) };
+    SaveFileDialog sfd = new SaveFileDialog() { Filter = StringTable.bpq(1169878585) + "|*" + StringTable.bpq(1169878723) };
     public MainForm()
     {
         InitializeComponent();
@@ -45,7 +45,7 @@ public sealed class MainForm : Form
     {
         #region 读取默认记棋文件夹
         if (!Directory.Exists(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\chessrecord")) { Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\chessrecord"); }
-        string address = Logger.ReadValue(StringTable.bpq(1169879018), "address");
+        string address = Logger.ReadValue(StringTable.bpq(1169879018), StringTable.bpq(1169878940));
         int tmp;
         // A non-numeric, zero or negative count reads no extra folders. Otherwise folders are read
         // under keys "0" to count − 1.
@@ -156,7 +156,7 @@ public sealed class MainForm : Form
         TreeNode directoryNode = new TreeNode { Text = directoryInfo.Name, Tag = sDirectory, ToolTipText = directoryInfo.FullName, ImageIndex = 0, SelectedImageIndex = 1 };
 
         // Only files directly in the folder are listed, since subfolders are not searched.
-        string[] sFiles = System.IO.Directory.GetFiles(sDirectory, "*.chessrecord");
+        string[] sFiles = System.IO.Directory.GetFiles(sDirectory, "*.jql");
         num += sFiles.Length;
         foreach (string chessFile in sFiles)
         {
@@ -272,10 +272,10 @@ public sealed class MainForm : Form
         if (!System.IO.File.Exists(cz.FilePath)) { return; }
         if (sfd.ShowDialog() == DialogResult.OK)
         {
-            // One handler serves the four save-as items. Each item's Tag must be numeric text for
-            // Convert.ToInt32.
+            // One handler serves the four save-as items; an item's place among them is its seat
+            // number (its Tag is a table placeholder).
             ToolStripMenuItem k = (ToolStripMenuItem)sender;
-            int type = Convert.ToInt32(k.Tag);
+            int type = k.Owner.Items.IndexOf(k);
             if (!cz.SaveEntry(type, sfd.FileName))
             {
                 MessageBox.Show(StringTable.bpq(1169878784), StringTable.bpq(1169878855), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -1045,7 +1045,7 @@ public sealed class MainForm : Form
         // openFileDialog1
         // 
         this.openFileDialog1.FileName = StringTable.bpq(1169875826);
-        this.openFileDialog1.Filter = StringTable.bpq(1169875741);
+        this.openFileDialog1.Filter = StringTable.bpq(1169875741) + "|*.jql";
         // 
         // treeView1
         // 

@@ -242,7 +242,7 @@ public sealed class MainForm3 : Form
                 }
             }
                 //是文件
-            string[] files = Directory.GetFiles(path, "*.txt");
+            string[] files = Directory.GetFiles(path, "*" + StringTable.bpq(1169878723));
             foreach (string file in files)
             {
                 FileInfo f = new FileInfo(file);
@@ -255,7 +255,7 @@ public sealed class MainForm3 : Form
                 //加到了列表
                 boardArray.Add(file);
                 tn.Nodes.Add(tfile);
-                // This counts every .txt file under all roots. It is shown as the second status
+                // This counts every layout file under all roots. It is shown as the second status
                 // count after a refresh.
                 AppStorage.PendingCount++;
             }
@@ -476,8 +476,8 @@ public sealed class MainForm3 : Form
     private void setChessMenu_Click(object sender, EventArgs e)
     {
         ToolStripMenuItem z1 = (ToolStripMenuItem)sender;
-        // The menu item's Tag must parse as an integer piece-set index.
-        AppStorage.EntryCounts["QiZuLight"] = Convert.ToInt32(z1.Tag);
+        // The item's place in the colour menu is the piece-set index; its Tag is a table placeholder.
+        AppStorage.EntryCounts["QiZuLight"] = z1.Owner.Items.IndexOf(z1);
         //初始化
         if (flowLayoutPanel1.Enabled == true)
         {

@@ -128,8 +128,8 @@ public sealed class ScheduleForm : Form
     private void ColorMenuItem_Click(object sender, EventArgs e)
     {
         ToolStripMenuItem menuItem = (ToolStripMenuItem)sender;
-        // The colour Tag is a string and must convert to an int. DrawBoard reads this same key.
-        AppStorage.EntryCounts[StringTable.GetString(1169881598)] = Convert.ToInt32(menuItem.Tag);
+        // The item's place in the colour menu is the colour index. DrawBoard reads this same key.
+        AppStorage.EntryCounts[StringTable.GetString(1169881598)] = menuItem.Owner.Items.IndexOf(menuItem);
         // boardPanel is enabled only after a layout has loaded, so this avoids drawing an empty
         // board.
         if (boardPanel.Enabled)
@@ -228,7 +228,7 @@ public sealed class ScheduleForm : Form
         {
             folderNode.Nodes.Add(BuildFolderNode(subFolder));
         }
-        string[] array2 = Directory.GetFiles(path, StringTable.GetString(1169881366));
+        string[] array2 = Directory.GetFiles(path, "*" + StringTable.GetString(1169878723));
         foreach (string file in array2)
         {
             fileInfo = new FileInfo(file);

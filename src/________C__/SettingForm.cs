@@ -1,7 +1,7 @@
 /*
- * Shows and edits the settings held in AppData: the record folder list, a sound flag and an
- * always-on-top flag. The constructor fills the controls from AppData. Each handler then writes
- * its change straight back into AppData.Directories or AppData.Options, so closing needs no
+ * Shows and edits the settings held in AppStorage: the record folder list, a sound flag and an
+ * always-on-top flag. The constructor fills the controls from AppStorage. Each handler then writes
+ * its change straight back into AppStorage.IndexEntries or AppStorage.EntryCounts, so closing needs no
  * separate save. One button writes registry keys so that the .jql extension opens in the running
  * executable.
  */
@@ -15,9 +15,7 @@ using System.Windows.Forms;
 using System.Data.SqlTypes;
 using Microsoft.Win32;
 using System.Management;
-namespace 四国军棋记棋器_C版_
-{
-	public class SettingForm : Form
+	public class FolderListForm : Form
 	{
 		private IContainer components;
 		private ListView viewDirList;
@@ -33,24 +31,24 @@ namespace 四国军棋记棋器_C版_
 		private CheckBox chkPlayerSound;
 		private Button btnEnter;
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public SettingForm()
+		public FolderListForm()
 		{
 			this.InitializeComponent();
 			// An option value of 1 turns the setting on; any other value leaves the designer
 			// default.
-			if (Convert.ToInt32(AppData.Options["topmost"]) == 1)
+			if (Convert.ToInt32(AppStorage.EntryCounts["TopMostIndex"]) == 1)
 			{
 				this.TopMost = true;
 			}
-			this.Icon = Properties.图标图片.ICO;
+			this.Icon = Resources2.GetIconAlternate();
 			// These widths replace the ones set in InitializeComponent.
 			this.viewDirList.Columns[0].Width = 150;
 			this.viewDirList.Columns[1].Width = 350;
-			for (int i = 0; i < AppData.Directories.Count; i++)
+			for (int i = 0; i < AppStorage.IndexEntries.Count; i++)
 			{
-				this.AddDirItem(AppData.Directories[i]);
+				this.AddDirItem(AppStorage.IndexEntries[i]);
 			}
-			if (Convert.ToInt32(AppData.Options["sound"]) == 1)
+			if (Convert.ToInt32(AppStorage.EntryCounts["MusicSwitch"]) == 1)
 			{
 				// Setting Checked in code raises no Click event, so this does not write the option
 				// back.
@@ -73,7 +71,7 @@ namespace 四国军棋记棋器_C版_
 				ImageIndex = 0
 			};
 			// BtnRemoveDir_Click reads the full path from this second column to find which
-			// AppData.Directories entry to drop.
+			// AppStorage.IndexEntries entry to drop.
 			listViewItem.SubItems.Add(directoryInfo.FullName);
 			this.viewDirList.Items.Add(listViewItem);
 		}
@@ -83,7 +81,7 @@ namespace 四国军棋记棋器_C版_
 			if (this.folderBrowserDialog.ShowDialog() == DialogResult.OK)
 			{
 				string selectedPath = this.folderBrowserDialog.SelectedPath;
-				AppData.Directories.Add(selectedPath);
+				AppStorage.IndexEntries.Add(selectedPath);
 				this.AddDirItem(selectedPath);
 			}
 		}
@@ -96,7 +94,7 @@ namespace 四国军棋记棋器_C版_
 				{
 					try
 					{
-						AppData.Directories.Remove(listViewItem.SubItems[1].Text);
+						AppStorage.IndexEntries.Remove(listViewItem.SubItems[1].Text);
 						this.viewDirList.Items.Remove(listViewItem);
 					}
 					catch (Exception)
@@ -152,15 +150,15 @@ namespace 四国军棋记棋器_C版_
 			// Click is raised after the checkbox toggles, so Checked already holds the new state.
 			if (((CheckBox)sender).Checked)
 			{
-				AppData.Options["sound"] = 1;
+				AppStorage.EntryCounts["MusicSwitch"] = 1;
 				return;
 			}
-			AppData.Options["sound"] = 0;
+			AppStorage.EntryCounts["MusicSwitch"] = 0;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void BtnEnter_Click(object sender, EventArgs e)
 		{
-			// Every change was already written into AppData when it was made.
+			// Every change was already written into AppStorage when it was made.
 			base.Close();
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -180,7 +178,7 @@ namespace 四国军棋记棋器_C版_
 		private void InitializeComponent()
 		{
 			this.components = new Container();
-			ComponentResourceManager componentResourceManager = new ComponentResourceManager(typeof(SettingForm));
+			ComponentResourceManager componentResourceManager = new ComponentResourceManager(typeof(FolderListForm));
 			this.viewDirList = new ListView();
 			this.colDirName = new ColumnHeader();
 			this.colDirPath = new ColumnHeader();
@@ -292,4 +290,3 @@ namespace 四国军棋记棋器_C版_
 			base.ResumeLayout(false);
 		}
 	}
-}
