@@ -13,15 +13,13 @@ using System.Drawing;
 using System.IO;
 using System.Text;
 using System.Windows.Forms;
-namespace 四国军棋记棋器_C版_
-{
 	public class frm_checkup_repeat : Form
 	{
 		public frm_checkup_repeat()
 		{
 			this.InitializeComponent();
-			base.Icon = (base.Icon = Properties.图标图片.ICO);
-			if (GlobalData.Config["topmost"] == 1)
+			base.Icon = (base.Icon = Resources2.GetIconAlternate());
+			if (AppStorage.EntryCounts["TopMostIndex"] == 1)
 			{
 				base.TopMost = true;
 			}
@@ -56,7 +54,7 @@ namespace 四国军棋记棋器_C版_
 				this.btn_stop.Enabled = true;
 				this.stopRequested = false;
 				this.label_tip.Text = "正在加载文件列表，请稍等。";
-				for (var i2 = 0; i2 < GlobalData.LayoutDirectories.Count; i2++)
+				for (var i2 = 0; i2 < AppStorage.IndexEntries.Count; i2++)
 				{
 					if (this.stopRequested)
 					{
@@ -65,7 +63,7 @@ namespace 四国军棋记棋器_C版_
 						this.btn_stop.Enabled = false;
 						return;
 					}
-					this.CollectLayoutFiles(GlobalData.LayoutDirectories[i2]);
+					this.CollectLayoutFiles(AppStorage.IndexEntries[i2]);
 					// A Stop click is handled here but checked only at the next iteration, so the
 					// whole tree under the current directory is collected first.
 					Application.DoEvents();
@@ -345,4 +343,3 @@ namespace 四国军棋记棋器_C版_
 		private StatusStrip statusStrip1;
 		private ToolStripStatusLabel label_tip;
 	}
-}
