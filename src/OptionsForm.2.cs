@@ -134,7 +134,8 @@ public sealed partial class OptionsForm
 	{
 		imageFileDialog.Title = StringTable.bpq(1169851697);
 		imageFileDialog.FileName = StringTable.bpq(1169854778);
-		imageFileDialog.Filter = StringTable.bpq(1169854757);
+		// A filter needs a pattern after its text; the placeholder text has none.
+		imageFileDialog.Filter = StringTable.bpq(1169854757) + "|*";
 		// If the dialog is cancelled, neither the style nor the image path changes.
 		if (imageFileDialog.ShowDialog() == DialogResult.OK)
 		{

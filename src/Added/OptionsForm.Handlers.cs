@@ -650,7 +650,8 @@ public sealed partial class OptionsForm
 		if (MessageBox.Show(StringTable.Get(1799667794), StringTable.Get(1799668131), MessageBoxButtons.YesNo) == DialogResult.Yes)
 		{
 			OpenFileDialog openFileDialog = new OpenFileDialog();
-			openFileDialog.Filter = StringTable.Get(1799668114);
+			// The pattern is the suffix the export gives; the placeholder text has none of its own.
+			openFileDialog.Filter = StringTable.Get(1799668114) + "|*" + StringTable.Get(1799667715);
 			if (openFileDialog.ShowDialog() == DialogResult.OK)
 			{
 				try

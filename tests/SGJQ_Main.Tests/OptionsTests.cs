@@ -175,7 +175,7 @@ public class OptionsTests : IDisposable
     }
 
     [Fact]
-    public void ExportCopiesTheRecordFileUnderTheChosenName()
+    public void ExportedRecordFileIsImportedBack()
     {
         SessionState state = StartTests.StartSession();
         state.Mode = 1;
@@ -187,9 +187,17 @@ public class OptionsTests : IDisposable
         {
             Click(form, "acv");
         }
-        form.Close();
+        string exported = target + StringTable.Get(1799667715);
+        Assert.Equal(File.ReadAllText(state.LogFilePath), File.ReadAllText(exported));
 
-        Assert.Equal(File.ReadAllText(state.LogFilePath), File.ReadAllText(target + StringTable.Get(1799667715)));
+        // Import: the exported copy replaces a record file that has changed since.
+        WriteRecords(state.LogFilePath, 7, 9);
+        using (Answer(exported))
+        {
+            Click(form, "acw");
+        }
+        form.Close();
+        Assert.Equal(1, ReadRecords(state.LogFilePath).Rows.Count);
     }
 
     [Fact]
