@@ -1,6 +1,7 @@
 /*
  * Stands for the game client that GameMonitor and ProcessWatcher follow. Build it under the
- * process name GameMonitor looks for:  gcc -O2 -o JunQiRpg gameclient.c
+ * process name GameMonitor and the layout browser look for (StringTable.GetString(1169869727)):
+ *   gcc -O2 -o .1169869727 gameclient.c
  * It holds, at the addresses of OffsetTable.ApplyOffsetsVariantA, what the program reads: the
  * check value GameMonitor tests, the state (1 before a game, 3 during it), the own colour (1),
  * the clock (16 bits, counting down every 100 ms), the board (per square: piece code at
@@ -9,8 +10,8 @@
  * StringTable stand-in's name), kept next to the executable.
  * It plays a game one step at a time: deal (state 1), start (state 3), then moves, each taking
  * one opponent piece off the board, raising the counter and restarting the clock; after 20
- * moves it deals again. "JunQiRpg [seconds]" steps every that many seconds (default 3);
- * "JunQiRpg 0" steps once for every line read from standard input.
+ * moves it deals again. "./.1169869727 [seconds]" steps every that many seconds (default
+ * 3); "./.1169869727 0" steps once for every line read from standard input.
  */
 #define _GNU_SOURCE
 #include <fcntl.h>

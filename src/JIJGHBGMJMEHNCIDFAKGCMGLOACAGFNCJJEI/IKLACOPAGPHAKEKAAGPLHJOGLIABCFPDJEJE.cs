@@ -88,7 +88,7 @@ using Microsoft.Win32;
                 {
                     trackedProcessIds.Remove(del);
                 }
-                Process[] gameProcesses = Process.GetProcessesByName("JunQiRpg");
+                Process[] gameProcesses = Process.GetProcessesByName(StringTable.GetString(1169869727));
                 foreach (Process gameProcess in gameProcesses)
                 {
                     int processId = gameProcess.Id;

@@ -1,4 +1,5 @@
 using System;
+using System.Reflection;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -21,8 +22,10 @@ public class FollowGameTests : IDisposable
         string dir = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
         Directory.CreateDirectory(dir);
         string source = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../stubs/gameclient.c");
-        Process.Start("gcc", "-O2 -o " + dir + "/JunQiRpg " + source).WaitForExit();
-        return dir + "/JunQiRpg";
+        // The process name the program looks for.
+        string client = Path.Combine(dir, StringTable.GetString(1169869727));
+        Process.Start("gcc", "-O2 -o " + client + " " + source).WaitForExit();
+        return client;
     }
 
     public FollowGameTests()
@@ -43,6 +46,7 @@ public class FollowGameTests : IDisposable
         if (!client.HasExited)
         {
             client.Kill();
+            client.WaitForExit();
         }
         foreach (Form form in Application.OpenForms.OfType<Form>().ToList())
         {
@@ -154,12 +158,15 @@ public class FollowGameTests : IDisposable
     }
 
     [Fact]
-    public void ALayoutIsWrittenIntoTheClientBeforeTheGame()
+    public void TheLayoutBrowserWritesItsLayoutIntoTheClientBeforeTheGame()
     {
         OffsetTable.Instance.ApplyOffsetsVariantA();
+        SessionState.Instance.Mode = 1;
+        ScheduleForm browser = new ScheduleForm();
         byte[] layout = Enumerable.Range(1, 30).Select(i => (byte)i).ToArray();
-        Assert.Equal(1, MarkService.GetProcessState(client.Id));
-        MarkService.WriteLayout(client.Id, MarkService.GetBaseAddress(client.Id), layout);
+        BoardFile board = (BoardFile)typeof(ScheduleForm).GetField("boardFile", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(browser);
+        layout.CopyTo(board.boardCells, 0);
+        typeof(ScheduleForm).GetMethod("ApplyButton_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(browser, new object[] { null, EventArgs.Empty });
         Assert.Equal(BitConverter.ToInt32(layout, 26), ProcessMemory.ReadIntByHandle(4840840 + 26, ProcessMemory.OpenProcessById(client.Id)));
     }
 
