@@ -237,11 +237,8 @@ public sealed partial class OptionsForm
 		CopySettings(chessSettings, SessionState.Instance.DisplaySettings);
 		CopySettings(autoSettings, SessionState.Instance.ChessSettings);
 		SessionState.Instance.SaveSettings();
-		// The main panel takes the new panel type and look (it is absent only outside the program).
-		if (ControlFactory.Instance != null)
-		{
-			ControlFactory.Instance.ApplyDisplayMode(ControlFactory.DisplayMode.PanelChanged, 0, 0, false);
-		}
+		// The main panel takes the new panel type and look.
+		ControlFactory.Instance.ApplyDisplayMode(ControlFactory.DisplayMode.PanelChanged, 0, 0, false);
 	}
 
 	// Cancel: the copies are dropped.

@@ -21,6 +21,10 @@ public class OptionsTests : IDisposable
 
     private static OptionsForm Open()
     {
+        // The options window is opened from the menu of a running main panel.
+        Bootstrapper.Start();
+        ControlFactory.Instance = new ControlFactory();
+        WindowManager.MainForm = new MainForm2();
         OptionsForm form = new OptionsForm();
         WindowManager.PreviewForm = form;
         form.Show();
