@@ -11,12 +11,15 @@ using Xunit;
 public class OptionsTests : IDisposable
 {
     // The first start of a session shows StartupForm; nothing is left open for the next test.
+    // Disposed, not closed, the hidden main panel included: closing it ends the thread's message
+    // loop, and left alive it would turn up in the next test's.
     public void Dispose()
     {
         foreach (Form form in Application.OpenForms.Cast().ToList())
         {
-            form.Close();
+            form.Dispose();
         }
+        WindowManager.MainForm?.Dispose();
     }
 
     private static OptionsForm Open()
