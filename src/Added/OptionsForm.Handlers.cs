@@ -666,13 +666,7 @@ public sealed partial class OptionsForm
 
 	private void aes(object sender, EventArgs e)
 	{
-		try
-		{
-			Bootstrapper.HandleCommand(StringTable.Get(1169859548));
-		}
-		catch (Exception)
-		{
-		}
+		Bootstrapper.HandleCommand(StringTable.Get(1169859548));
 	}
 
 	private void ado(object sender, LinkLabelLinkClickedEventArgs e)

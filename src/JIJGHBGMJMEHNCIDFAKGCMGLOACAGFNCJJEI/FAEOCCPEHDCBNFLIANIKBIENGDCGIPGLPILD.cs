@@ -847,8 +847,7 @@ using System.Management;
         {
             if (e.Button == MouseButtons.Right)
             {
-                // On this path the window is created without the 开启自动记棋 delegate that btn_更多_Click
-                // sets.
+                // The same window as btn_更多_Click's, placed above and left of the cursor.
                 if (WindowManager.StatusForm == null)
                 {
                     WindowManager.StatusForm = new LauncherForm();
@@ -883,7 +882,7 @@ using System.Management;
             }
             else
             {
-                // When no window is found, "自动隐藏" "1" hides the form and any other value keeps it
+                // When no client is attached, "自动隐藏" "1" hides the form and any other value keeps it
                 // shown. This runs every tick, so the form reappears when the setting changes.
                 if (SessionState.Instance.MarkSettings.AutoVisible)
                 {
