@@ -47,8 +47,13 @@ internal sealed class BoardFile{
 	}
 
 	internal bool LoadFileFromPath(string path){
+		string previous = filePath;
 		filePath = path;
-		return LoadFile();
+		if (LoadFile())
+			return true;
+		// A refused file is not the board's file: Save keeps writing to the previous one.
+		filePath = previous;
+		return false;
 	}
 
 	internal bool HasData(){

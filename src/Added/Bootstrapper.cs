@@ -24,6 +24,8 @@ internal sealed class Bootstrapper
 		EnsureSettingsFolder();
 		Directory.CreateDirectory(Path.GetDirectoryName(AppStorage.CountsFile));
 		Directory.CreateDirectory(Path.GetDirectoryName(AppStorage.IndexFile));
+		// The options window's rank page saves and resets its names only in an existing rank file.
+		IniFileHelper.EnsureFileExists(SessionState.Instance.ProgramDataFolder + StringTable.Get(1799684004));
 	}
 
 	/// <summary>

@@ -21,8 +21,8 @@ internal sealed class ControlFactory
 
 	/// <summary>
 	/// Clear empties both boards; Color applies colour index <paramref name="color"/> (0 red,
-	/// 1 blue, 2 green, 3 purple); PanelChanged restyles the panel and enters or leaves auto-record
-	/// mode as MarkSettings.PanelType says. The other two arguments are not used by any mode.
+	/// 1 blue, 2 green, 3 purple); PanelChanged restyles the panel, expands or collapses it and
+	/// enters or leaves auto-record mode as MarkSettings.PanelType says. The other two arguments are not used by any mode.
 	/// </summary>
 	internal void ApplyDisplayMode(DisplayMode mode, int color, int unused, bool unusedFlag)
 	{
@@ -43,6 +43,11 @@ internal sealed class ControlFactory
 				break;
 			case DisplayMode.PanelChanged:
 				form.KLDBNKIBOBOLBFDFPJAAMGGGLOMPJMPEIEKO();
+				// The panel expands or collapses as PanelExpand says, through its own button.
+				if (SessionState.Instance.MarkSettings.PanelExpand != ((string)form.btn_展开收起.Tag == "展开"))
+				{
+					form.btn_展开收起_Click(form.btn_展开收起, null);
+				}
 				if (SessionState.Instance.MarkSettings.PanelType == StringTable.bpq(1169869733))
 				{
 					if (!form.CMONNDELOIGGBHONLDPFKCCKJIAEAEKPDIEE)

@@ -39,7 +39,7 @@ using System.Management;
         private FlowLayoutPanel 面板容器_明记_右;
         private Button btn_重记;
         private Button btn_换色;
-        private Button btn_展开收起;
+        internal Button btn_展开收起;
         private Button btn_更多;
         private ContextMenuStrip menu_换色;
         private ToolStripMenuItem 红色ToolStripMenuItem;
@@ -951,7 +951,7 @@ using System.Management;
         /// or text set here announces the next action.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private void btn_展开收起_Click(object sender, EventArgs e)
+        internal void btn_展开收起_Click(object sender, EventArgs e)
         {
             Button button = (Button)sender;
             // Tag must be non-null; the designer starts it as "展开" and the constructor may set

@@ -79,6 +79,26 @@ public class FileWindowsTests
     }
 
     [Fact]
+    public void EditorSaveAfterARefusedLayoutWritesTheLoadedOne()
+    {
+        string folder = NewFolder();
+        string path = SaveLayout(folder);
+        string refused = Path.Combine(folder, "b" + StringTable.bpq(1169878723));
+        File.WriteAllText(refused, "short");
+        AppStorage.IndexEntries.Clear();
+        AppStorage.IndexEntries.Add(folder);
+        MainForm3 form = new MainForm3();
+        form.Show();
+        TreeView tree = Field<TreeView>(form, "treeView1");
+        TreeNode[] files = tree.Nodes[0].Nodes.Cast<TreeNode>().OrderBy(n => n.Text).ToArray();
+        tree.SelectedNode = files[0];
+        tree.SelectedNode = files[1];
+        Field<ToolStripMenuItem>(form, "saveMenuItem").PerformClick();
+        Assert.Equal("short", File.ReadAllText(refused));
+        form.Dispose();
+    }
+
+    [Fact]
     public void BrowserDrawsTheSelectedLayoutAndApplyRefusesWithoutMemberOrClient()
     {
         string folder = NewFolder();

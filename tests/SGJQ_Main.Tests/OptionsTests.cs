@@ -144,9 +144,10 @@ public class OptionsTests : IDisposable
     [Fact]
     public void RankNamesAreResetAndSavedToTheRankFile()
     {
-        SessionState state = StartTests.StartSession();
-        string file = state.ProgramDataFolder + StringTable.Get(1799684004);
-        File.WriteAllText(file, string.Empty);
+        // A clean start makes the rank file.
+        string file = StartTests.StartSession().ProgramDataFolder + StringTable.Get(1799684004);
+        File.Delete(file);
+        StartTests.StartSession();
         OptionsForm form = Open();
         Click(form, "sr");
         using (Answer())
@@ -162,6 +163,23 @@ public class OptionsTests : IDisposable
 
         Assert.Equal(C<Label>(form, "aai").Text, IniFileHelper.ReadIniValue(StringTable.Get(1799683985), "0", file));
         Assert.Equal("rank7", IniFileHelper.ReadIniValue(StringTable.Get(1799683985), "7", file));
+    }
+
+    [Fact]
+    public void TheExpandBoxExpandsAndCollapsesTheMainPanelOnApply()
+    {
+        StartTests.StartSession().MarkSettings.PanelExpand = false;
+        OptionsForm form = Open();
+        int collapsed = WindowManager.MainForm.Height;
+        Click(form, "normalRadio");
+        C<CheckBox>(form, "normalOptionBox").Checked = true;
+        Click(form, "uw");
+        Assert.True(WindowManager.MainForm.Height > collapsed);
+
+        C<CheckBox>(form, "normalOptionBox").Checked = false;
+        Click(form, "uw");
+        Assert.Equal(collapsed, WindowManager.MainForm.Height);
+        form.Close();
     }
 
     [Fact]
