@@ -399,7 +399,8 @@ public sealed class DataViewerForm : Form
         // DataViewerForm
         // 
         this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
-        this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+        // Unscaled: the cells made in code keep their pixel sizes, and so does their board.
+        this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
         this.ClientSize = new System.Drawing.Size(572, 408);
         this.Controls.Add(this.layoutTable);
         this.Controls.Add(this.statusStrip);

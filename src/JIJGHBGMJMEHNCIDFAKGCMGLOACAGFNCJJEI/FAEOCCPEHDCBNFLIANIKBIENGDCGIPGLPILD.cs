@@ -1726,7 +1726,8 @@ using System.Management;
             this.定时_自动记棋.Tick += new EventHandler(this.定时_自动记棋_Tick);
             //frm_main
             this.AutoScaleDimensions = new System.Drawing.SizeF(7f, 17f);
-            this.AutoScaleMode = AutoScaleMode.Font;
+            // Unscaled: the boxes made in code keep their pixel sizes, and so do their boards.
+            this.AutoScaleMode = AutoScaleMode.None;
             this.BackColor = System.Drawing.Color.FromArgb(230, 221, 193);
             this.ClientSize = new System.Drawing.Size(1042, 752);
             this.Controls.Add(this.布局_Body_自动记棋面板);

@@ -1,6 +1,7 @@
 using System;
 using System.CodeDom.Compiler;
 using System.Diagnostics;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -141,6 +142,71 @@ public class MainPanelTests : IDisposable
         ControlFactory.Instance.ApplyDisplayMode(ControlFactory.DisplayMode.PanelChanged, 0, 0, false);
         Assert.False(panel.CMONNDELOIGGBHONLDPFKCCKJIAEAEKPDIEE);
         Assert.True(Find(panel, "布局_Body_明记面板").Visible);
+    }
+
+    private static Rectangle OnScreen(Control box)
+    {
+        return box.Parent.RectangleToScreen(box.Bounds);
+    }
+
+    /// <summary>The box lies whole inside its board and every container up to its window.</summary>
+    private static bool Whole(Control box)
+    {
+        for (Control parent = box.Parent; parent != null; parent = parent.Parent)
+        {
+            if (!parent.RectangleToScreen(parent.ClientRectangle).Contains(OnScreen(box)))
+            {
+                return false;
+            }
+        }
+        return true;
+    }
+
+    private Control[] Boxes(params string[] boards)
+    {
+        return boards.SelectMany(board => Find(panel, board).Controls.Cast<Control>()).ToArray();
+    }
+
+    [Fact]
+    public void EveryBoxShowsWholeInItsBoardAndWindow()
+    {
+        Control[] manual = Boxes("面板容器_明记_左", "面板容器_明记_右", "面板容器_暗记_左", "面板容器_暗记_右");
+        Button expand = (Button)Find(panel, "btn_展开收起");
+        if ((string)expand.Tag != "展开")
+        {
+            expand.PerformClick();
+        }
+        Assert.Equal(96, manual.Length);
+        Assert.All(manual, box => Assert.True(Whole(box), box.Parent.Name + OnScreen(box)));
+        expand.PerformClick();
+        Assert.All(manual, box => Assert.False(panel.RectangleToScreen(panel.ClientRectangle).IntersectsWith(OnScreen(box))));
+
+        // The auto-record panel, its three opponents' boards full: 16 boxes above, 8 below.
+        SessionState.Instance.MarkSettings.PanelExpand = true;
+        SessionState.Instance.MarkSettings.PanelType = StringTable.bpq(1169869733);
+        ControlFactory.Instance.ApplyDisplayMode(ControlFactory.DisplayMode.PanelChanged, 0, 0, false);
+        MethodInfo add = typeof(MainForm2).GetMethod("添加记棋棋子", BindingFlags.NonPublic | BindingFlags.Instance);
+        for (int colour = 0; colour < 3; colour++)
+        {
+            for (int i = 0; i < 24; i++)
+            {
+                add.Invoke(panel, new object[] { colour, i < 16 ? 1 : 11, false });
+            }
+        }
+        Application.DoEvents();
+        Control[] auto = Boxes("面板容器_自动记棋_红_上", "面板容器_自动记棋_蓝_上", "面板容器_自动记棋_绿_上", "面板容器_自动记棋_红_下", "面板容器_自动记棋_蓝_下", "面板容器_自动记棋_绿_下");
+        Assert.Equal(72, auto.Length);
+        Assert.All(auto, box => Assert.True(Whole(box), box.Parent.Name + OnScreen(box)));
+
+        // The record viewer: 6 rows of 5 cells.
+        SessionState.Instance.LogFilePath = Path.GetTempFileName();
+        OptionsTests.WriteRecords(SessionState.Instance.LogFilePath, 1);
+        DataViewerForm viewer = new DataViewerForm(null);
+        viewer.Show();
+        Application.DoEvents();
+        PictureBox[] cells = (PictureBox[])typeof(DataViewerForm).GetField("pieceBoxes", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(viewer);
+        Assert.All(cells, cell => Assert.True(Whole(cell), OnScreen(cell).ToString()));
+        Assert.Equal(new[] { 5, 5, 5, 5, 5, 5 }, cells.GroupBy(cell => cell.Top).Select(row => row.Count()).ToArray());
     }
 
     [Fact]

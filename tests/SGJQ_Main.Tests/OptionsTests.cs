@@ -80,7 +80,7 @@ public class OptionsTests : IDisposable
         return timer;
     }
 
-    private static void WriteRecords(string path, params int[] ages)
+    internal static void WriteRecords(string path, params int[] ages)
     {
         DataSet dataSet = new DataSet();
         DataTable table = dataSet.Tables.Add(StringTable.GetString(1169861625));
