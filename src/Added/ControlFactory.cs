@@ -22,7 +22,8 @@ internal sealed class ControlFactory
 	/// <summary>
 	/// Clear empties both boards; Color applies colour index <paramref name="color"/> (0 red,
 	/// 1 blue, 2 green, 3 purple); PanelChanged restyles the panel, expands or collapses it and
-	/// enters or leaves auto-record mode as MarkSettings.PanelType says. The other two arguments are not used by any mode.
+	/// enters or leaves auto-record mode as MarkSettings.PanelType says. The other two arguments are
+	/// not used by any mode.
 	/// </summary>
 	internal void ApplyDisplayMode(DisplayMode mode, int color, int unused, bool unusedFlag)
 	{
