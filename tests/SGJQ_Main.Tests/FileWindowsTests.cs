@@ -82,7 +82,7 @@ public class FileWindowsTests
     public void EditorSaveAfterARefusedLayoutWritesTheLoadedOne()
     {
         string folder = NewFolder();
-        string path = SaveLayout(folder);
+        SaveLayout(folder);
         string refused = Path.Combine(folder, "b" + StringTable.bpq(1169878723));
         File.WriteAllText(refused, "short");
         AppStorage.IndexEntries.Clear();
