@@ -308,7 +308,7 @@ internal sealed class CardPack
     /// <returns>string:写入文档的存储器名称</returns>
     internal string GetEntryName(int StoragerNumber)
     {
-        if ((Data == null) && !IsEntryPresent(StoragerNumber))
+        if ((Data == null) || !IsEntryPresent(StoragerNumber))
         {
             return string.Empty;
         }
@@ -578,7 +578,7 @@ internal sealed class CardPack
                     // For "setup.jql", seat 2 is written as "setup2.qqfil" inside the chosen
                     // folder.
                     string FilePath = CatalogPath + @"\" + _fileName + i.ToString() + ".qqfil";
-                    Success = SaveEntry(i, FilePath);
+                    Success |= SaveEntry(i, FilePath);
                 }
             }
 
