@@ -93,11 +93,13 @@ namespace EEINGKMMAJJCECFCDKIGJPEKHPDGGCLJNOIB
 				}
 				dataSet.WriteXml(JIJGHBGMJMEHNCIDFAKGCMGLOACAGFNCJJEI.IMPKEPNLCCHPCCDAICMHHHBHJLJPPBDGMILI.KMBEJHMJFMKBDKBINJOPANLMJLDMCFEJBFFK.KKEEAICNJIIIPHMPOBHOFBEEPIEIADLIIFDG);
 			}
-			catch (Exception)
+			catch (Exception ex)
 			{
+				MessageBox.Show("删除失败：" + ex.Message, "删除数据库", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+				return;
 			}
-			// Any exception in the try block is swallowed, so this message appears whether or not
-			// the pruning ran.
+			// Any exception in the try block is reported and ends the handler, so this message
+			// appears only when the pruning ran.
 			MessageBox.Show("删除完成！", "删除数据库", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 		}
 
