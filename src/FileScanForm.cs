@@ -46,6 +46,26 @@ public sealed class FileScanForm : System.Windows.Forms.Form {
         files.Add(path);
     }
 
+    /// <summary>
+    /// Adds matching files from the folder and its subfolders; a folder that cannot be read is skipped.
+    /// </summary>
+    private void AddFilesFrom(string folder, string pattern) {
+        try {
+            foreach (var file in System.IO.Directory.GetFiles(folder, pattern)) {
+                AddFile(file);
+            }
+        }
+        catch (System.Exception) {
+        }
+        try {
+            foreach (var sub in System.IO.Directory.GetDirectories(folder)) {
+                AddFilesFrom(sub, pattern);
+            }
+        }
+        catch (System.Exception) {
+        }
+    }
+
     #endregion
 
     #region 事件
@@ -64,13 +84,9 @@ public sealed class FileScanForm : System.Windows.Forms.Form {
         //引擎
         try {
             // Any failure (missing setting, missing folder, no access) is swallowed and the scan
-            // goes on. With AllDirectories, one unreadable subfolder makes GetFiles throw, and
-            // nothing from that root is added.
-            foreach (var file in System.IO.Directory.GetFiles(fileStore.ReadValue(
-                StringTable.GetString(1169878895), StringTable.GetString(1169878812)), StringTable.GetString(1169878907),
-                System.IO.SearchOption.AllDirectories)) {
-                AddFile(file);
-            }
+            // goes on. An unreadable subfolder is skipped alone.
+            AddFilesFrom(fileStore.ReadValue(
+                StringTable.GetString(1169878895), StringTable.GetString(1169878812)), StringTable.GetString(1169878907));
         }
         catch (System.Exception) {
         }
@@ -79,9 +95,7 @@ public sealed class FileScanForm : System.Windows.Forms.Form {
         foreach (var folder in MainForm6.FolderPaths) {
             // Each folder has its own try, so one bad folder does not stop the others.
             try {
-                foreach (var file in System.IO.Directory.GetFiles(folder, StringTable.GetString(1169878907), System.IO.SearchOption.AllDirectories)) {
-                    AddFile(file);
-                }
+                AddFilesFrom(folder, StringTable.GetString(1169878907));
             }
             catch (System.Exception) {
             }
@@ -124,9 +138,10 @@ public sealed class FileScanForm : System.Windows.Forms.Form {
         }
 
         // These are locked because DoEvents below lets UI events run mid-export; the path and skip
-        // flag must not change between files.
+        // flag must not change between files, and export must not start again.
         browseButton.Enabled = false;
         skipOwnCheckBox.Enabled = false;
+        exportButton.Enabled = false;
 
         statusLabel.Text = StringTable.GetString(1169882742);
         progressBar.Value = 0;
@@ -191,6 +206,7 @@ public sealed class FileScanForm : System.Windows.Forms.Form {
 
         browseButton.Enabled = true;
         skipOwnCheckBox.Enabled = true;
+        exportButton.Enabled = true;
 
         if (cancelled) {
             System.Windows.Forms.MessageBox.Show(StringTable.GetString(1169882629));
