@@ -285,9 +285,6 @@ internal static class AppBootstrap
 		document.AppendChild(document.CreateXmlDeclaration(StringTable.bjl(1799655876), StringTable.bjl(1799655738), null));
 		document.AppendChild(document.CreateElement(string.Empty));
 		document.Save(path);
-		AppDomain.CurrentDomain.UnhandledException += new UnhandledExceptionEventHandler(OnUnhandledException);
-		Application.EnableVisualStyles();
-		Application.SetCompatibleTextRenderingDefault(false);
 	}
 
 	/// <summary>
