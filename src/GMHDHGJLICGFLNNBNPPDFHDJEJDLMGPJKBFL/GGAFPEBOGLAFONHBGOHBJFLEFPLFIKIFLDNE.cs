@@ -417,7 +417,7 @@ namespace GMHDHGJLICGFLNNBNPPDFHDJEJDLMGPJKBFL
                     {
                         File.Delete(replay.JIPDCMELJCFBAGPLJFHCLDLPMDCOMCJBANKG);
                         labelPathJgs.Text = "该复盘文件已删除";
-                        treeViewJgs.SelectedNode.Remove();
+                        RefreshList(null, null);
                     }
                 }
                 catch(Exception ex)
@@ -447,6 +447,7 @@ namespace GMHDHGJLICGFLNNBNPPDFHDJEJDLMGPJKBFL
         {
             KNGAJMBBHNFMAFAODMFPANHKNJOIBKKALCON opt = new KNGAJMBBHNFMAFAODMFPANHKNJOIBKKALCON();
             opt.ShowDialog();
+            opt.Dispose();
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
