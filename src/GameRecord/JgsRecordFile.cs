@@ -523,7 +523,7 @@ namespace GameRecord
 				// and existing files of the same name are overwritten.
 				SaveLayout(i, text);
 			}
-			return false;
+			return true;
 		}
 	}
 }
