@@ -97,13 +97,13 @@ namespace JqlEditor
                 IniFile.WriteValue("public", item.Key, item.Value.ToString(), AppConfig.SettingsIniPath);
             }
 
-            // Nothing is written for an empty list. When the list shrinks, only `count` and the
+            // For an empty list only `count` is written. When the list shrinks, only `count` and the
             // first `count` keys are rewritten. For example, going from 5 folders to 3 leaves keys
             // 3 and 4 in the file, but the constructor reads only keys 0 to 2.
             int count = AppConfig.DirList.Count;
+            IniFile.WriteValue("count", "num", count.ToString(), AppConfig.DirListIniPath);
             if (count > 0)
             {
-                IniFile.WriteValue("count", "num", count.ToString(), AppConfig.DirListIniPath);
                 for (int i = 0; i < count; i++)
                 {
                     IniFile.WriteValue("dir", i.ToString(), AppConfig.DirList[i], AppConfig.DirListIniPath);
@@ -230,9 +230,9 @@ namespace JqlEditor
             // extension pattern, .NET also matches longer extensions that start with `.jql`.
             string[] files = Directory.GetFiles(path, "*.jql");
 
-            // A folder with no `.jql` files directly inside is dropped together with all its
-            // subfolders. For example, `A` containing only `A\B\x.jql` shows nothing.
-            if (files.Length == 0)  
+            // A folder is dropped only when neither it nor any of its subfolders holds `.jql`
+            // files. For example, `A` containing only `A\B\x.jql` shows `A` with `B` under it.
+            if (files.Length == 0 && dirs.Length == 0)  
             {
                 //空文件夹 不读取
                 return;
@@ -271,7 +271,10 @@ namespace JqlEditor
                 node.Nodes.Add(childNode);
             }
 
-            treeView_jqllist.Nodes.Add(node);
+            if (node.Nodes.Count > 0)
+            {
+                treeView_jqllist.Nodes.Add(node);
+            }
         }
 
         /// <summary>
@@ -290,7 +293,7 @@ namespace JqlEditor
             string[] dirs = Directory.GetDirectories(path);
             string[] files = Directory.GetFiles(path, "*.jql");
 
-            if (files.Length == 0)
+            if (files.Length == 0 && dirs.Length == 0)
             {
                 //没有JQL文件
                 return;
@@ -329,7 +332,10 @@ namespace JqlEditor
                 AppConfig.FileCount += 1;
             }
 
-            parentNode.Nodes.Add(node);
+            if (node.Nodes.Count > 0)
+            {
+                parentNode.Nodes.Add(node);
+            }
         }
 
         /// <summary>
