@@ -297,8 +297,10 @@ namespace JunqiRecorder
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void ShowInfo_Click(object sender, EventArgs e)
 		{
-			InfoForm infoForm = new InfoForm();
-			infoForm.ShowDialog();
+			using (InfoForm infoForm = new InfoForm())
+			{
+				infoForm.ShowDialog();
+			}
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
