@@ -301,12 +301,13 @@ public sealed class MainForm : Form
 
     private void 删除该棋谱文件ToolStripMenuItem_Click(object sender, EventArgs e)
     {
-        if (!System.IO.File.Exists(cz.FilePath)) { return; }
+        string path = (treeView1.SelectedNode != null && treeView1.SelectedNode.Tag != null) ? treeView1.SelectedNode.Tag.ToString() : null;
+        if (!System.IO.File.Exists(path)) { return; }
         try
         {
-            if (MessageBox.Show(StringTable.bpq(1169878224) + cz.FilePath, StringTable.bpq(1169878263), MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk) == System.Windows.Forms.DialogResult.Yes)
+            if (MessageBox.Show(StringTable.bpq(1169878224) + path, StringTable.bpq(1169878263), MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk) == System.Windows.Forms.DialogResult.Yes)
             {
-                File.Delete(cz.FilePath);
+                File.Delete(path);
                 statesLabel.Text = "删除成功！";
                 treeView1.SelectedNode.Remove();
             }
