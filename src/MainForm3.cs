@@ -308,7 +308,7 @@ public sealed class MainForm3 : Form
     //树鼠标右键下
     private void treeView1_MouseDown(object sender, MouseEventArgs e)
     {
-        if (e.Button == MouseButtons.Right && treeView1.SelectedNode != null)
+        if (e.Button == MouseButtons.Right)
         {
             //右键获取到的是指定区域的那一个节点呢
             treeView1.SelectedNode = this.treeView1.GetNodeAt(e.X, e.Y);
@@ -416,9 +416,15 @@ public sealed class MainForm3 : Form
         {
             // The bitmap matches the board panel, background and cell images included.
             Bitmap bitmap = new Bitmap(flowLayoutPanel1.Width, flowLayoutPanel1.Height);
-            flowLayoutPanel1.DrawToBitmap(bitmap, new Rectangle(new Point(0, 0), bitmap.Size));
-            bitmap.Save(saveFileDialog1.FileName, System.Drawing.Imaging.ImageFormat.Png);
-            bitmap.Dispose();
+            try
+            {
+                flowLayoutPanel1.DrawToBitmap(bitmap, new Rectangle(new Point(0, 0), bitmap.Size));
+                bitmap.Save(saveFileDialog1.FileName, System.Drawing.Imaging.ImageFormat.Png);
+            }
+            finally
+            {
+                bitmap.Dispose();
+            }
         }
     }
     //更换图片
@@ -594,8 +600,8 @@ public sealed class MainForm3 : Form
     //随机专题
     private void zhuantiName(object sender, EventArgs e)
     {
-       // The tree's node count decides whether a pick is attempted.
-       if (treeView1.Nodes.Count < 1)
+       // The listed file count decides whether a pick is attempted.
+       if (boardArray.Count < 1)
        {
            label1.Text = "暂无备份可用";
            return;
