@@ -70,13 +70,15 @@ public sealed class MainForm6 : Form
 
 	private void addButton_Click(object sender, EventArgs e)
 	{
-		FolderBrowserDialog folderBrowserDialog = new FolderBrowserDialog();
-		// A cancelled dialog, or a path already in FolderPaths by ordinal Contains, leaves both
-		// lists untouched.
-		if (folderBrowserDialog.ShowDialog() == DialogResult.OK && !FolderPaths.Contains(folderBrowserDialog.SelectedPath))
+		using (FolderBrowserDialog folderBrowserDialog = new FolderBrowserDialog())
 		{
-			folderListView.Items.Add(folderBrowserDialog.SelectedPath);
-			FolderPaths.Add(folderBrowserDialog.SelectedPath);
+			// A cancelled dialog, or a path already in FolderPaths by ordinal Contains, leaves both
+			// lists untouched.
+			if (folderBrowserDialog.ShowDialog() == DialogResult.OK && !FolderPaths.Contains(folderBrowserDialog.SelectedPath))
+			{
+				folderListView.Items.Add(folderBrowserDialog.SelectedPath);
+				FolderPaths.Add(folderBrowserDialog.SelectedPath);
+			}
 		}
 	}
 
