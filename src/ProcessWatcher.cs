@@ -120,7 +120,10 @@ internal sealed class ProcessWatcher
 			gameProcess.IsStopped = true;
 			stateTimer.Enabled = false;
 			moveTimer.Enabled = false;
+			clockTimer.Enabled = false;
 			ProcessMemory.CloseHandleSafely(gameProcess.Handle);
+			gameProcess.Process.Exited -= OnProcessExited;
+			gameProcess.Process.Dispose();
 		}
 		catch (Exception)
 		{
