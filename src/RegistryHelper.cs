@@ -17,11 +17,12 @@ internal sealed class RegistryHelper {
     string ReadValue(RegistryKey root, String subKeyPath, String valueName) {
         var result = string.Empty;
         try {
-            // The key is opened writable, so a key the user can only read throws. That case, a
-            // missing key and a missing value all return an empty string.
-            var key = root.OpenSubKey(subKeyPath, true);
-            if (key != null && key.GetValue(valueName) != null) {
-                result = key.GetValue(valueName).ToString();
+            // The key is opened read-only. An inaccessible key, a missing key and a missing
+            // value all return an empty string.
+            using (var key = root.OpenSubKey(subKeyPath)) {
+                if (key != null && key.GetValue(valueName) != null) {
+                    result = key.GetValue(valueName).ToString();
+                }
             }
         } catch {
         }
@@ -35,7 +36,9 @@ internal sealed class RegistryHelper {
     internal
     void WriteValue(RegistryKey root, String subKeyPath, String valueName, string value) {
         // Opens or creates the subkey. Unlike ReadValue, exceptions reach the caller.
-        root.CreateSubKey(subKeyPath).SetValue(valueName, value);
+        using (var key = root.CreateSubKey(subKeyPath)) {
+            key.SetValue(valueName, value);
+        }
     }
 
     #endregion
@@ -45,10 +48,11 @@ internal sealed class RegistryHelper {
     internal
     void DeleteSubKey(RegistryKey root, String subKeyPath, string name) {
         // subKeyPath must exist, or rkey is null. The name match is exact and case-sensitive.
-        var rkey = root.OpenSubKey(subKeyPath, true);
-        foreach (var key in rkey.GetSubKeyNames()) {
-            if (key == name) {
-                rkey.DeleteSubKeyTree(name);
+        using (var rkey = root.OpenSubKey(subKeyPath, true)) {
+            foreach (var key in rkey.GetSubKeyNames()) {
+                if (key == name) {
+                    rkey.DeleteSubKeyTree(name);
+                }
             }
         }
     }
@@ -61,11 +65,12 @@ internal sealed class RegistryHelper {
     bool SubKeyExists(RegistryKey root, String subKeyPath, string name) {
         var isExist = false;
         // Same precondition and case-sensitive match as DeleteSubKey.
-        var rkey = root.OpenSubKey(subKeyPath, true);
-        foreach (var key in rkey.GetSubKeyNames()) {
-            if (key == name) {
-                isExist = true;
-                return isExist;
+        using (var rkey = root.OpenSubKey(subKeyPath, true)) {
+            foreach (var key in rkey.GetSubKeyNames()) {
+                if (key == name) {
+                    isExist = true;
+                    return isExist;
+                }
             }
         }
         return isExist;
