@@ -376,9 +376,10 @@ public sealed class ScheduleForm : Form
     private void RandomButton_Click(object sender, EventArgs e)
     {
         randomButton.Enabled = false;
-        if (folderTree.Nodes.Count < 1)
+        if (layoutFiles.Count < 1)
         {
             statusLabel.Text = StringTable.GetString(1169880189);
+            randomButton.Enabled = true;
             return;
         }
         try
@@ -450,8 +451,14 @@ public sealed class ScheduleForm : Form
                     // Only folders not already listed are added.
                     if (Directory.Exists(text) && !AppStorage.IndexEntries.Contains(text))
                     {
-                        folderTree.Nodes.Add(BuildFolderNode(text));
                         AppStorage.IndexEntries.Add(text);
+                        try
+                        {
+                            folderTree.Nodes.Add(BuildFolderNode(text));
+                        }
+                        catch (Exception)
+                        {
+                        }
                     }
                 }
                 // Rebuilds the whole tree from IndexEntries, so the nodes added above are
