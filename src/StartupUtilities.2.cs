@@ -7,6 +7,7 @@ internal static partial class StartupUtilities {
     /// throws InvalidOperationException once one exists.
     /// </summary>
     static private void ConfigureApplication(int[] flags) {
+        AppDomain.CurrentDomain.UnhandledException -= new UnhandledExceptionEventHandler(OnUnhandledException);
         AppDomain.CurrentDomain.UnhandledException += new UnhandledExceptionEventHandler(OnUnhandledException);
 
         Application.EnableVisualStyles();
@@ -21,6 +22,7 @@ internal static partial class StartupUtilities {
 
         new Bootstrapper();
         ConfigureApplication(new int[] { 3, 6, 0 });
+        AppDomain.CurrentDomain.UnhandledException -= new UnhandledExceptionEventHandler(OnUnhandledException);
         AppDomain.CurrentDomain.UnhandledException += new UnhandledExceptionEventHandler(OnUnhandledException);
         Application.EnableVisualStyles();
         Application.SetCompatibleTextRenderingDefault(false);
@@ -38,6 +40,7 @@ internal static partial class StartupUtilities {
             }
             MessageBox.Show(StringTable.bpq(1169874839), StringTable.bpq(1169874868), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
         }
+        AppDomain.CurrentDomain.UnhandledException -= new UnhandledExceptionEventHandler(OnUnhandledException);
         AppDomain.CurrentDomain.UnhandledException += new UnhandledExceptionEventHandler(OnUnhandledException);
         Application.EnableVisualStyles();
         Application.SetCompatibleTextRenderingDefault(false);
@@ -52,6 +55,7 @@ internal static partial class StartupUtilities {
         Application.Run(new MainForm2());
     }
     private static void InitializeApplication() {
+        AppDomain.CurrentDomain.UnhandledException -= new UnhandledExceptionEventHandler(OnUnhandledException);
         AppDomain.CurrentDomain.UnhandledException += new UnhandledExceptionEventHandler(OnUnhandledException);
         Application.EnableVisualStyles();
         Application.SetCompatibleTextRenderingDefault(false);
