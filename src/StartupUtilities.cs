@@ -73,9 +73,10 @@ internal static partial class StartupUtilities {
         XmlDocument document = new XmlDocument();
         try {
             document.Load(string.Empty);
-            // A missing node makes RemoveChild fail. That failure and any load error are
+            // A missing node makes the removal fail. That failure and any load error are
             // swallowed, and the save below still runs.
-            document.RemoveChild(document.SelectSingleNode(StringTable.bpq(1169874936) + section + StringTable.bpq(1169874936) + key));
+            XmlNode node = document.SelectSingleNode(StringTable.bpq(1169874936) + section + StringTable.bpq(1169874936) + key);
+            node.ParentNode.RemoveChild(node);
             SessionState.Instance.InitializeState();
         } catch (System.Exception) {
             ConfigureApplication(new int[0]);
