@@ -311,7 +311,7 @@ internal sealed class JqlFile
 
     internal string GetSlotName(int index)
     {
-        if (this.fileBytes == null && !this.HasSlot(index))
+        if (this.fileBytes == null)
         {
             return string.Empty;
         }
@@ -320,6 +320,10 @@ internal sealed class JqlFile
         byte[] array = new byte[20];
         try
         {
+            if (!this.HasSlot(index))
+            {
+                return string.Empty;
+            }
             switch (index)
             {
                 case 0:
