@@ -123,26 +123,53 @@ using System.Management;
 		{
 			// Sets the extension key's default value to the class key name Exec. It then deletes
 			// and rebuilds Exec, so its shell\open\command holds only the new command line.
-			RegistryKey registryKey = Registry.ClassesRoot.OpenSubKey("", true);
-			registryKey.OpenSubKey(extension, true);
-			registryKey.CreateSubKey(extension);
-			registryKey.OpenSubKey(extension, true).SetValue("", "Exec");
-			if (registryKey.OpenSubKey("Exec", true) != null)
+			using (RegistryKey registryKey = Registry.ClassesRoot.OpenSubKey("", true))
 			{
-				registryKey.DeleteSubKeyTree("Exec");
+				using (registryKey.OpenSubKey(extension, true))
+				{
+				}
+				using (registryKey.CreateSubKey(extension))
+				{
+				}
+				using (RegistryKey extensionKey = registryKey.OpenSubKey(extension, true))
+				{
+					extensionKey.SetValue("", "Exec");
+				}
+				RegistryKey execKey = registryKey.OpenSubKey("Exec", true);
+				if (execKey != null)
+				{
+					execKey.Close();
+					registryKey.DeleteSubKeyTree("Exec");
+				}
+				using (registryKey.CreateSubKey("Exec"))
+				{
+				}
+				using (RegistryKey registryKey2 = registryKey.OpenSubKey("Exec", true))
+				{
+					using (registryKey2.CreateSubKey("shell"))
+					{
+					}
+					using (RegistryKey registryKey3 = registryKey2.OpenSubKey("shell", true))
+					{
+						using (registryKey3.CreateSubKey("open"))
+						{
+						}
+						using (RegistryKey registryKey4 = registryKey3.OpenSubKey("open", true))
+						{
+							using (registryKey4.CreateSubKey("command"))
+							{
+							}
+							using (RegistryKey registryKey5 = registryKey4.OpenSubKey("command", true))
+							{
+								// For C:\Tools\app.exe this gives "C:\Tools\app.exe" "%1". The shell replaces %1 with
+								// the opened file's path, and the quotes keep paths with spaces whole.
+								string value = "\"" + exePath + "\" \"%1\"";
+								registryKey5.SetValue("", value);
+							}
+						}
+					}
+				}
 			}
-			registryKey.CreateSubKey("Exec");
-			RegistryKey registryKey2 = registryKey.OpenSubKey("Exec", true);
-			registryKey2.CreateSubKey("shell");
-			RegistryKey registryKey3 = registryKey2.OpenSubKey("shell", true);
-			registryKey3.CreateSubKey("open");
-			RegistryKey registryKey4 = registryKey3.OpenSubKey("open", true);
-			registryKey4.CreateSubKey("command");
-			RegistryKey registryKey5 = registryKey4.OpenSubKey("command", true);
-			// For C:\Tools\app.exe this gives "C:\Tools\app.exe" "%1". The shell replaces %1 with
-			// the opened file's path, and the quotes keep paths with spaces whole.
-			string value = "\"" + exePath + "\" \"%1\"";
-			registryKey5.SetValue("", value);
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void ChkPlayerSound_Click(object sender, EventArgs e)
