@@ -80,7 +80,7 @@ using System.Windows.Forms;
 					}
 					if (!File.Exists(this.foundFiles[i3]))
 					{
-						break;
+						continue;
 					}
 					var fileInfo = new FileInfo(this.foundFiles[i3]);
 					// Equal bytes decode to equal strings under the default code page, so string
@@ -182,6 +182,7 @@ using System.Windows.Forms;
 			}
 			this.listView.BeginUpdate();
 			this.label_tip.Text = "正在加载文件列表，请稍等。";
+			var failedCount = 0;
 			foreach (ListViewItem listViewItem in this.listView.Items)
 			{
 				try
@@ -191,10 +192,10 @@ using System.Windows.Forms;
 				}
 				catch (Exception)
 				{
-					break;
+					failedCount++;
 				}
 			}
-			this.label_tip.Text = "删除完成。";
+			this.label_tip.Text = failedCount == 0 ? "删除完成。" : "删除完成，" + failedCount + "个文件删除失败。";
 			this.listView.EndUpdate();
 		}
 		private void listView_ItemChecked(object sender, ItemCheckedEventArgs e)
