@@ -274,11 +274,11 @@ namespace 四国军棋记棋器_C版_
                 {
                     Common.DatasObjects.记棋器界面 = new frm_记棋器();
                     Common.DatasObjects.记棋器界面.Show();
-                    // The window is placed after Show, using the width of the screen under the
-                    // mouse. On a 1920-wide screen a 300-wide window gets Left = 1920 - 150 - 300
+                    // The window is placed after Show, using the right edge of the screen under the
+                    // mouse. On a 1920-wide screen at x=0 a 300-wide window gets Left = 1920 - 150 - 300
                     // = 1470, leaving its right edge 150 pixels from the screen edge, and Top is
                     // fixed at 150.
-                    Common.DatasObjects.记棋器界面.Left = Screen.FromPoint(Control.MousePosition).Bounds.Width - 150 - Common.DatasObjects.记棋器界面.Width;
+                    Common.DatasObjects.记棋器界面.Left = Screen.FromPoint(Control.MousePosition).Bounds.Right - 150 - Common.DatasObjects.记棋器界面.Width;
                     Common.DatasObjects.记棋器界面.Top = 150;
                 }
                 else
