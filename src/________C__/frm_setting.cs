@@ -53,10 +53,12 @@ namespace 四国军棋记棋器_C版_ {
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void button1_Click(object sender, EventArgs e)
         {
-            FolderBrowserDialog dialog = new FolderBrowserDialog();
-            if (dialog.ShowDialog() == DialogResult.OK)
+            using (FolderBrowserDialog dialog = new FolderBrowserDialog())
             {
-                this.listView1.Items.Add(dialog.SelectedPath);
+                if (dialog.ShowDialog() == DialogResult.OK)
+                {
+                    this.listView1.Items.Add(dialog.SelectedPath);
+                }
             }
         }
         
