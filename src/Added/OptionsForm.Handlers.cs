@@ -431,7 +431,7 @@ public sealed partial class OptionsForm
 
 	/// <summary>
 	/// After confirmation, records 183 or more whole days old are removed from the record file.
-	/// Refused while the record viewer is open.
+	/// Refused while the record viewer is open. A failure is shown instead of the completion message.
 	/// </summary>
 	private void aef(object sender, EventArgs e)
 	{
@@ -465,8 +465,10 @@ public sealed partial class OptionsForm
 			}
 			dataSet.WriteXml(SessionState.Instance.LogFilePath);
 		}
-		catch (Exception)
+		catch (Exception ex)
 		{
+			MessageBox.Show(ex.Message, StringTable.Get(1799667844), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+			return;
 		}
 		MessageBox.Show(StringTable.Get(1799667955), StringTable.Get(1799667844), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 	}
@@ -530,7 +532,7 @@ public sealed partial class OptionsForm
 				reportForm = new DataViewerForm(null);
 				reportForm.FormClosed += delegate { reportForm = null; };
 				reportForm.Show();
-				reportForm.Left = Screen.FromPoint(Control.MousePosition).Bounds.Width - reportForm.Width - 150;
+				reportForm.Left = Screen.FromPoint(Control.MousePosition).Bounds.Right - reportForm.Width - 150;
 				reportForm.Top = 150;
 			}
 			else
@@ -548,6 +550,7 @@ public sealed partial class OptionsForm
 	{
 		AboutForm aboutForm = new AboutForm();
 		aboutForm.ShowDialog();
+		aboutForm.Dispose();
 	}
 
 	private void ael(object sender, EventArgs e)
