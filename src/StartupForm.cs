@@ -45,6 +45,7 @@ public sealed class StartupForm : System.Windows.Forms.Form {
     void OnAboutClick(object sender, System.EventArgs e) {
         AboutForm aboutForm = new AboutForm();
         aboutForm.ShowDialog();
+        aboutForm.Dispose();
     }
     void OnTitleMouseDown(object sender, System.Windows.Forms.MouseEventArgs e) {
 // The form has no border (FormBorderStyle.None), so the title label is the only drag handle. The
