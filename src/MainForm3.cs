@@ -562,8 +562,14 @@ public sealed class MainForm3 : Form
                     // ignored.
                     if (Directory.Exists(dir) && !AppStorage.IndexEntries.Contains(dir))
                     {
-                        treeView1.Nodes.Add(findtree(dir));
                         AppStorage.IndexEntries.Add(dir);
+                        try
+                        {
+                            treeView1.Nodes.Add(findtree(dir));
+                        }
+                        catch (Exception)
+                        {
+                        }
                     }
                 }
                 // The refresh rebuilds the whole tree from IndexEntries, replacing the nodes added
