@@ -132,16 +132,47 @@ public class FileWindowsTests
             data[40 + seat * 88] = (byte)('A' + seat);
             data[60 + seat * 88] = (byte)(10 + seat);
         }
+        // Seat 1 is marked absent, so its name bytes are not a name.
+        data[120] = 9;
         string folder = NewFolder();
         string path = Path.Combine(folder, "game.jql");
         File.WriteAllBytes(path, data);
         CardPack pack = new CardPack();
         Assert.True(pack.LoadFrom(path));
         Assert.Equal("D", pack.GetEntryName(3));
+        Assert.Equal("", pack.GetEntryName(1));
+        // Seat 3's file cannot be written; the seats written before it still count.
+        Directory.CreateDirectory(Path.Combine(folder, "game3.qqfil"));
         Assert.True(pack.ExportEntries(folder, false));
         byte[] layout = File.ReadAllBytes(Path.Combine(folder, "game2.qqfil"));
         Assert.Equal(50, layout.Length);
         Assert.Equal(12, layout[20]);
+    }
+
+    [Fact]
+    public void ReplayDeletesTheRightClickedRecordNotTheLoadedOne()
+    {
+        string folder = NewFolder();
+        string loaded = Path.Combine(folder, "a.jql");
+        string clicked = Path.Combine(folder, "b.jql");
+        File.WriteAllBytes(loaded, new byte[360]);
+        File.WriteAllBytes(clicked, new byte[360]);
+        MainForm6.FolderPaths.Clear();
+        MainForm6.FolderPaths.Add(folder);
+        MainForm replay = new MainForm();
+        replay.Show();
+        Field<ToolStripMenuItem>(replay, "自动打开ToolStripMenuItem").Checked = false;
+        Field<ToolStripMenuItem>(replay, "双击打开ToolStripMenuItem").Checked = true;
+        typeof(MainForm).GetMethod("initReadInfo", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(replay, new object[] { loaded });
+        TreeView tree = Field<TreeView>(replay, "treeView1");
+        tree.SelectedNode = tree.Nodes.Cast<TreeNode>().SelectMany(n => n.Nodes.Cast<TreeNode>()).Single(n => (string)n.Tag == clicked);
+        using (OptionsTests.Answer())
+        {
+            typeof(MainForm).GetMethod("删除该棋谱文件ToolStripMenuItem_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(replay, new object[] { null, EventArgs.Empty });
+        }
+        Assert.False(File.Exists(clicked));
+        Assert.True(File.Exists(loaded));
+        replay.Dispose();
     }
 
     [Fact]

@@ -56,7 +56,7 @@ public class OptionsTests : IDisposable
     /// Answers the modal windows a handler opens: message boxes with their first button (Yes or
     /// OK), file dialogs with the next of the given paths.
     /// </summary>
-    private static IDisposable Answer(params string[] paths)
+    internal static IDisposable Answer(params string[] paths)
     {
         Queue<string> queue = new Queue<string>(paths);
         Timer timer = new Timer { Interval = 200 };
