@@ -8,7 +8,7 @@ using System.Windows.Forms;
 using Xunit;
 
 /// <summary>
-/// Following a running game (issue 6), against the game stand-in stubs/gameclient.c, which each
+/// Following a running game, against the game stand-in stubs/gameclient.c, which each
 /// test starts in its step-per-line mode.
 /// </summary>
 public class FollowGameTests : IDisposable

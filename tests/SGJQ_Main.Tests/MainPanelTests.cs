@@ -10,7 +10,7 @@ using System.Windows.Forms;
 using Xunit;
 
 /// <summary>
-/// The main panel, its piece picker, ControlFactory and the pop-up menu (issue 3).
+/// The main panel, its piece picker, ControlFactory and the pop-up menu.
 /// </summary>
 public class MainPanelTests : IDisposable
 {
