@@ -3,10 +3,9 @@
  * the window from saved settings. It builds 48 clickable boxes for each of two manual boards,
  * applies the saved look, may start auto-record mode, and starts a 3-second timer last. Settings
  * are read from SessionState.Instance.MarkSettings, ChessSettings and DisplaySettings and written
- * through SessionState.SaveSettings. The colour menu stores a colour index in
- * EKGGPFEHGNDHNHHKPKPHJIFLBGMHCHANBGJF, which the 3-second timer can replay. Auto-record mode
- * takes one "a|b[|red]" string per second from EHEAMFJKLIBKIDPADIOLNGJJGGFEBAPAFLDP and turns
- * it into a coloured box in one of eight panels.
+ * through SessionState.SaveSettings. The colour menu stores a colour index in PendingColorIndex,
+ * which the 3-second timer can replay. Auto-record mode takes one "a|b[|red]" string per second
+ * from AutoRecordQueue and turns it into a coloured box in one of eight panels.
  */
 using System;
 using System.Collections.Generic;
@@ -22,12 +21,12 @@ using System.Management;
         /// through btn_重记_Click and sets this back to false, so each raise causes exactly one
         /// clear.
         /// </summary>
-        internal bool PBGAMBHNAALPLBIMFFHFAFPPFLFMEBEOHLPM;
+        internal bool PendingClear;
         /// <summary>
         /// True while auto-record mode is on. 开启自动记棋 sets it and btn_手动记棋_Click clears it; it is
         /// internal so it can be read from outside the form.
         /// </summary>
-        internal bool CMONNDELOIGGBHONLDPFKCCKJIAEAEKPDIEE;
+        internal bool AutoRecordOn;
         private System.ComponentModel.IContainer components;
         private FlowLayoutPanel 面板容器_暗记_左;
         private FlowLayoutPanel 布局_Body_暗记面板;
@@ -72,13 +71,13 @@ using System.Management;
         /// menu click writes it. The 3-second timer replays it once when auto colour is on, then
         /// resets it to -1.
         /// </summary>
-        internal int EKGGPFEHGNDHNHHKPKPHJIFLBGMHCHANBGJF = -1;
+        internal int PendingColorIndex = -1;
         /// <summary>
         /// Work queue for auto-record mode. The front entry is consumed first, one per second, in
         /// the form "colour|piece" with an optional third part "red". It is cleared whenever auto
         /// mode is entered or left.
         /// </summary>
-        internal List<string> EHEAMFJKLIBKIDPADIOLNGJJGGFEBAPAFLDP = new List<string>();
+        internal List<string> AutoRecordQueue = new List<string>();
         private FlowLayoutPanel 面板容器_自动记棋_红_下;
         private FlowLayoutPanel 面板容器_自动记棋_蓝_下;
         private FlowLayoutPanel 面板容器_自动记棋_绿_下;
@@ -141,12 +140,11 @@ using System.Management;
             布局_Body_暗记面板.Location = 布局_Body_明记面板.Location;
             布局_Body_自动记棋面板.Location = 布局_Body_明记面板.Location;
             //应用样式
-            KLDBNKIBOBOLBFDFPJAAMGGGLOMPJMPEIEKO();
+            ApplyAppearance();
 
             //删除旧版
             string text_旧版目录 = SessionState.Instance.SettingsFilePath;
-            // Reads "旧版路径" from the "常规" section of the settings file named by
-            // GFEBCBFPDAGPFFGIMEPPJOIKCDDHNBEKFPOC.
+            // Reads "旧版路径" from the "常规" section of the settings file.
             string text_旧版路径 = IniFileHelper.ReadIniValue("常规", "旧版路径", text_旧版目录);
             // The entry is blanked only after a successful delete. If the delete throws, the
             // exception is swallowed and the path stays stored, so the delete is tried again on
@@ -240,7 +238,7 @@ using System.Management;
         /// change undoes any colour choice and any marks on the 明记 board.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal void KLDBNKIBOBOLBFDFPJAAMGGGLOMPJMPEIEKO()
+        internal void ApplyAppearance()
         {
             //判断是普通面板还是记棋面板
             if (序号(SessionState.Instance.MarkSettings.PanelType) == "0")
@@ -637,7 +635,7 @@ using System.Management;
             switch (text)
             {
                 case "红色":
-                    this.EKGGPFEHGNDHNHHKPKPHJIFLBGMHCHANBGJF = 0;
+                    this.PendingColorIndex = 0;
                     // Tracing red with "视觉设置" "0": 大本营 gets blue, 分矩 gets purple, and 棋子 and 铁道
                     // both get green. With any other value, blue and purple trade places.
                     if (序号(SessionState.Instance.MarkSettings.GameVisual) == "0")
@@ -654,7 +652,7 @@ using System.Management;
                     one_铁道.Image = SessionState.Instance.BitmapTwo;
                     break;
                 case "绿色":
-                    this.EKGGPFEHGNDHNHHKPKPHJIFLBGMHCHANBGJF = 2;
+                    this.PendingColorIndex = 2;
                     if (序号(SessionState.Instance.MarkSettings.GameVisual) == "0")
                     {
                         one_大本营.Image = SessionState.Instance.BitmapFour;
@@ -669,7 +667,7 @@ using System.Management;
                     one_铁道.Image = SessionState.Instance.BitmapOne;
                     break;
                 case "蓝色":
-                    this.EKGGPFEHGNDHNHHKPKPHJIFLBGMHCHANBGJF = 1;
+                    this.PendingColorIndex = 1;
                     if (序号(SessionState.Instance.MarkSettings.GameVisual) == "0")
                     {
                         one_大本营.Image = SessionState.Instance.BitmapTwo;
@@ -684,7 +682,7 @@ using System.Management;
                     one_铁道.Image = SessionState.Instance.BitmapFour;
                     break;
                 case "紫色":
-                    this.EKGGPFEHGNDHNHHKPKPHJIFLBGMHCHANBGJF = 3;
+                    this.PendingColorIndex = 3;
                     if (序号(SessionState.Instance.MarkSettings.GameVisual) == "0")
                     {
                         one_大本营.Image = SessionState.Instance.BitmapOne;
@@ -814,7 +812,7 @@ using System.Management;
 
         /// <summary>
         /// Shared MouseDown handler for the form and all three body panels. It passes this form's
-        /// handle, cast to int, to IOHFCFIEGBJPAOIKAPMPICGHLBCIIDDBNGNC.
+        /// handle, cast to int, to Bootstrapper.DragWindow.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void Form_MouseDown(object sender, MouseEventArgs e)
@@ -908,12 +906,12 @@ using System.Management;
             }
 
             //开局重记
-            if (SessionState.Instance.ChessSettings.AutoClear && PBGAMBHNAALPLBIMFFHFAFPPFLFMEBEOHLPM)
+            if (SessionState.Instance.ChessSettings.AutoClear && PendingClear)
             {
                 // Clears both boards once and lowers the flag, so a single raise never repeats the
                 // clear.
                 btn_重记_Click(null, null);
-                PBGAMBHNAALPLBIMFFHFAFPPFLFMEBEOHLPM = false;
+                PendingClear = false;
             }
         }
 
@@ -925,9 +923,9 @@ using System.Management;
         {
             // The PerformClick below sets the index again to the same value, so the reset to
             // -1 must come after the switch or the colour would replay on every tick.
-            if (this.EKGGPFEHGNDHNHHKPKPHJIFLBGMHCHANBGJF != -1)
+            if (this.PendingColorIndex != -1)
             {
-                switch (this.EKGGPFEHGNDHNHHKPKPHJIFLBGMHCHANBGJF)
+                switch (this.PendingColorIndex)
                 {
                     case 0:
                         this.红色ToolStripMenuItem.PerformClick();
@@ -942,7 +940,7 @@ using System.Management;
                         this.紫色ToolStripMenuItem.PerformClick();
                         break;
                 }
-                this.EKGGPFEHGNDHNHHKPKPHJIFLBGMHCHANBGJF = -1;
+                this.PendingColorIndex = -1;
             }
         }
 
@@ -998,7 +996,7 @@ using System.Management;
             {
                 return;
             }
-            this.CMONNDELOIGGBHONLDPFKCCKJIAEAEKPDIEE = false;
+            this.AutoRecordOn = false;
             SessionState.Instance.MarkSettings.PanelType = SessionState.Instance.MarkSettings.PanelNormal;
             布局_Body_明记面板.Visible = true;
             布局_Body_暗记面板.Visible = true;
@@ -1009,7 +1007,7 @@ using System.Management;
             btn_重记.Enabled = true;
             // Pending entries are discarded rather than processed later, so a fresh auto mode
             // starts with an empty queue.
-            this.EHEAMFJKLIBKIDPADIOLNGJJGGFEBAPAFLDP.Clear();
+            this.AutoRecordQueue.Clear();
             //定时器停止工作
             定时_自动记棋.Enabled = false;
         }
@@ -1021,7 +1019,7 @@ using System.Management;
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal void 开启自动记棋()
         {
-            this.CMONNDELOIGGBHONLDPFKCCKJIAEAEKPDIEE = true;
+            this.AutoRecordOn = true;
             布局_Body_明记面板.Visible = false;
             布局_Body_暗记面板.Visible = false;
             this.布局_Body_自动记棋面板.Visible = true;
@@ -1033,7 +1031,7 @@ using System.Management;
             btn_重记.Enabled = false;
             // The queue is emptied before the timer is enabled, so no entry from an earlier
             // session is consumed.
-            this.EHEAMFJKLIBKIDPADIOLNGJJGGFEBAPAFLDP.Clear();
+            this.AutoRecordQueue.Clear();
             //清空面板
             foreach (object obj in this.布局_Body_自动记棋面板_上.Controls)
             {
@@ -1065,10 +1063,10 @@ using System.Management;
             }
             try
             {
-                if (EHEAMFJKLIBKIDPADIOLNGJJGGFEBAPAFLDP.Count > 0)
+                if (AutoRecordQueue.Count > 0)
                 {
                     //获取棋子位置
-                    string[] array = EHEAMFJKLIBKIDPADIOLNGJJGGFEBAPAFLDP[0].ToString().Split(new Char[] { '|' });
+                    string[] array = AutoRecordQueue[0].ToString().Split(new Char[] { '|' });
                     // A part that is not an integer, or a missing second part, throws into the
                     // catch below, which discards the entry.
                     int index = Convert.ToInt32(array[0]);
@@ -1162,7 +1160,7 @@ using System.Management;
                     }
                     // The entry is removed only after it is handled, so the next tick sees the
                     // following one.
-                    EHEAMFJKLIBKIDPADIOLNGJJGGFEBAPAFLDP.RemoveAt(0);
+                    AutoRecordQueue.RemoveAt(0);
                 }
             }
             catch (Exception)
@@ -1171,7 +1169,7 @@ using System.Management;
                 // queue.
                 try
                 {
-                    EHEAMFJKLIBKIDPADIOLNGJJGGFEBAPAFLDP.RemoveAt(0);
+                    AutoRecordQueue.RemoveAt(0);
                 }
                 catch (Exception) { }
             }
@@ -1291,8 +1289,8 @@ using System.Management;
         }
 
         /// <summary>
-        /// Picks a piece face from the popup's image arrays: the red flag selects
-        /// OIPPGNLBLAJPBJILEOEPMKGADOCHFMDBOADN, otherwise AJJFOCCNBBIDKODFNCHDJDNDMNBLIFALFKIF.
+        /// Picks a piece face from the shared image arrays: the red flag selects
+        /// SessionState.Instance.MarkImages, otherwise PieceImages.
         /// Out-of-range pieces return null and show no face.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1310,7 +1308,7 @@ using System.Management;
             }
             else
             {
-                // Bounds come from AJJFOCCNBBIDKODFNCHDJDNDMNBLIFALFKIF's length for both arrays,
+                // Bounds come from PieceImages' length for both arrays,
                 // so the red array must be at least as long.
                 if (棋子 >= 0 && 棋子 < SessionState.Instance.PieceImages.Length)
                 {

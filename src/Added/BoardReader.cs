@@ -68,7 +68,7 @@ internal sealed class BoardReader
 				bho.bij++;
 			}
 		}
-		List<string> queue = WindowManager.MainForm.EHEAMFJKLIBKIDPADIOLNGJJGGFEBAPAFLDP;
+		List<string> queue = WindowManager.MainForm.AutoRecordQueue;
 		if (bho.bij > lastTotal)
 		{
 			lastCounts = counts;

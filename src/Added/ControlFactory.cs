@@ -39,11 +39,11 @@ internal sealed class ControlFactory
 				form.btn_重记_Click(null, null);
 				break;
 			case DisplayMode.Color:
-				form.EKGGPFEHGNDHNHHKPKPHJIFLBGMHCHANBGJF = color;
+				form.PendingColorIndex = color;
 				form.重放换色();
 				break;
 			case DisplayMode.PanelChanged:
-				form.KLDBNKIBOBOLBFDFPJAAMGGGLOMPJMPEIEKO();
+				form.ApplyAppearance();
 				// The panel expands or collapses as PanelExpand says, through its own button.
 				if (SessionState.Instance.MarkSettings.PanelExpand != ((string)form.btn_展开收起.Tag == "展开"))
 				{
@@ -51,12 +51,12 @@ internal sealed class ControlFactory
 				}
 				if (SessionState.Instance.MarkSettings.PanelType == StringTable.bpq(1169869733))
 				{
-					if (!form.CMONNDELOIGGBHONLDPFKCCKJIAEAEKPDIEE)
+					if (!form.AutoRecordOn)
 					{
 						form.开启自动记棋();
 					}
 				}
-				else if (form.CMONNDELOIGGBHONLDPFKCCKJIAEAEKPDIEE)
+				else if (form.AutoRecordOn)
 				{
 					form.btn_手动记棋_Click(null, null);
 				}

@@ -135,7 +135,7 @@ public class FollowGameTests : IDisposable
         Control red = AutoRecord();
         Attach();
         Step();
-        Pump(() => panel.EHEAMFJKLIBKIDPADIOLNGJJGGFEBAPAFLDP.Count > 0, 3);
+        Pump(() => panel.AutoRecordQueue.Count > 0, 3);
         Step();
         Pump(() => red.Controls.Count == 1, 5);
         Assert.Single(red.Controls);
@@ -151,7 +151,7 @@ public class FollowGameTests : IDisposable
         ProcessWatcher watcher = Attach();
         watcher.gameProcess.SecondaryBaseAddress = 0;
         Step();
-        Pump(() => panel.EHEAMFJKLIBKIDPADIOLNGJJGGFEBAPAFLDP.Count > 0, 3);
+        Pump(() => panel.AutoRecordQueue.Count > 0, 3);
         Step();
         Pump(() => red.Controls.Count == 1, 5);
         Assert.Single(red.Controls);
@@ -183,6 +183,6 @@ public class FollowGameTests : IDisposable
         monitor.StopMonitoring();
         Assert.False(SessionState.Instance.IsBusy);
         Assert.Equal(0, RowMarks());
-        Assert.Empty(panel.EHEAMFJKLIBKIDPADIOLNGJJGGFEBAPAFLDP);
+        Assert.Empty(panel.AutoRecordQueue);
     }
 }

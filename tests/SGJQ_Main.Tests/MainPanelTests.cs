@@ -117,7 +117,7 @@ public class MainPanelTests : IDisposable
         new Thread(() => ControlFactory.Instance.ApplyDisplayMode(ControlFactory.DisplayMode.Color, 1, 0, false)).Start();
         Pump(() => Box("面板容器_暗记_左", 0).BackgroundImage == SessionState.Instance.BitmapTwo);
         Assert.Same(SessionState.Instance.BitmapTwo, Box("面板容器_暗记_左", 0).BackgroundImage);
-        Assert.Equal(-1, panel.EKGGPFEHGNDHNHHKPKPHJIFLBGMHCHANBGJF);
+        Assert.Equal(-1, panel.PendingColorIndex);
     }
 
     [Fact]
@@ -125,22 +125,22 @@ public class MainPanelTests : IDisposable
     {
         SessionState.Instance.MarkSettings.PanelType = StringTable.bpq(1169869733);
         ControlFactory.Instance.ApplyDisplayMode(ControlFactory.DisplayMode.PanelChanged, 0, 0, false);
-        Assert.True(panel.CMONNDELOIGGBHONLDPFKCCKJIAEAEKPDIEE);
+        Assert.True(panel.AutoRecordOn);
         Assert.True(ControlFactory.Instance.mn);
 
         Control green = Find(panel, "面板容器_自动记棋_绿_上");
-        panel.EHEAMFJKLIBKIDPADIOLNGJJGGFEBAPAFLDP.Add("2|9|red");
+        panel.AutoRecordQueue.Add("2|9|red");
         Pump(() => false);
         Assert.Empty(green.Controls);
 
         SessionState.Instance.Mode = 1;
         Pump(() => green.Controls.Count == 1);
         Assert.Same(SessionState.Instance.MarkImages[9], ((PictureBox)green.Controls[0]).Image);
-        Assert.Empty(panel.EHEAMFJKLIBKIDPADIOLNGJJGGFEBAPAFLDP);
+        Assert.Empty(panel.AutoRecordQueue);
 
         SessionState.Instance.MarkSettings.PanelType = SessionState.Instance.MarkSettings.PanelNormal;
         ControlFactory.Instance.ApplyDisplayMode(ControlFactory.DisplayMode.PanelChanged, 0, 0, false);
-        Assert.False(panel.CMONNDELOIGGBHONLDPFKCCKJIAEAEKPDIEE);
+        Assert.False(panel.AutoRecordOn);
         Assert.True(Find(panel, "布局_Body_明记面板").Visible);
     }
 
