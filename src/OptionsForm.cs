@@ -432,7 +432,7 @@ public sealed partial class OptionsForm : Form
 			sc.Name = StringTable.bpq(1169854077);
 			sc.Size = new System.Drawing.Size(150, 415);
 			sc.TabIndex = 0;
-			sc.Paint += new System.Windows.Forms.PaintEventHandler(adq);
+			sc.Paint += new System.Windows.Forms.PaintEventHandler(SideBar_Paint);
 			// 
 			// sm
 			// 
@@ -446,7 +446,7 @@ public sealed partial class OptionsForm : Form
 			sm.Name = StringTable.bpq(1169854050);
 			sm.Size = new System.Drawing.Size(126, 150);
 			sm.TabIndex = 0;
-			sm.Paint += new System.Windows.Forms.PaintEventHandler(adr);
+			sm.Paint += new System.Windows.Forms.PaintEventHandler(NavigationGroup_Paint);
 			// 
 			// so
 			// 
@@ -466,10 +466,10 @@ public sealed partial class OptionsForm : Form
 			so.TextAlign = System.Drawing.ContentAlignment.BottomLeft;
 			so.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
 			so.UseVisualStyleBackColor = true;
-			so.Click += new System.EventHandler(adz);
-			so.Enter += new System.EventHandler(adr);
-			so.MouseLeave += new System.EventHandler(adq);
-			so.MouseMove += new System.Windows.Forms.MouseEventHandler(ado);
+			so.Click += new System.EventHandler(NavigationButton_Click);
+			so.Enter += new System.EventHandler(Button_Enter);
+			so.MouseLeave += new System.EventHandler(NavigationButton_MouseLeave);
+			so.MouseMove += new System.Windows.Forms.MouseEventHandler(NavigationButton_MouseMove);
 			// 
 			// sq
 			// 
@@ -489,10 +489,10 @@ public sealed partial class OptionsForm : Form
 			sq.TextAlign = System.Drawing.ContentAlignment.BottomLeft;
 			sq.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
 			sq.UseVisualStyleBackColor = true;
-			sq.Click += new System.EventHandler(adz);
-			sq.Enter += new System.EventHandler(adr);
-			sq.MouseLeave += new System.EventHandler(adq);
-			sq.MouseMove += new System.Windows.Forms.MouseEventHandler(ado);
+			sq.Click += new System.EventHandler(NavigationButton_Click);
+			sq.Enter += new System.EventHandler(Button_Enter);
+			sq.MouseLeave += new System.EventHandler(NavigationButton_MouseLeave);
+			sq.MouseMove += new System.Windows.Forms.MouseEventHandler(NavigationButton_MouseMove);
 			// 
 			// acm
 			// 
@@ -512,8 +512,8 @@ public sealed partial class OptionsForm : Form
 			acm.TextAlign = System.Drawing.ContentAlignment.BottomLeft;
 			acm.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
 			acm.UseVisualStyleBackColor = true;
-			acm.Click += new System.EventHandler(adz);
-			acm.Enter += new System.EventHandler(adr);
+			acm.Click += new System.EventHandler(NavigationButton_Click);
+			acm.Enter += new System.EventHandler(Button_Enter);
 			// 
 			// sr
 			// 
@@ -533,10 +533,10 @@ public sealed partial class OptionsForm : Form
 			sr.TextAlign = System.Drawing.ContentAlignment.BottomLeft;
 			sr.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
 			sr.UseVisualStyleBackColor = true;
-			sr.Click += new System.EventHandler(adz);
-			sr.Enter += new System.EventHandler(adr);
-			sr.MouseLeave += new System.EventHandler(adq);
-			sr.MouseMove += new System.Windows.Forms.MouseEventHandler(ado);
+			sr.Click += new System.EventHandler(NavigationButton_Click);
+			sr.Enter += new System.EventHandler(Button_Enter);
+			sr.MouseLeave += new System.EventHandler(NavigationButton_MouseLeave);
+			sr.MouseMove += new System.Windows.Forms.MouseEventHandler(NavigationButton_MouseMove);
 			// 
 			// yy
 			// 
@@ -550,7 +550,7 @@ public sealed partial class OptionsForm : Form
 			yy.Name = StringTable.bpq(1169854407);
 			yy.Size = new System.Drawing.Size(126, 81);
 			yy.TabIndex = 8;
-			yy.Paint += new System.Windows.Forms.PaintEventHandler(adr);
+			yy.Paint += new System.Windows.Forms.PaintEventHandler(NavigationGroup_Paint);
 			// 
 			// sp
 			// 
@@ -571,10 +571,10 @@ public sealed partial class OptionsForm : Form
 			sp.TextAlign = System.Drawing.ContentAlignment.BottomLeft;
 			sp.TextImageRelation = System.Windows.Forms.TextImageRelation.TextBeforeImage;
 			sp.UseVisualStyleBackColor = true;
-			sp.Click += new System.EventHandler(adz);
-			sp.Enter += new System.EventHandler(adr);
-			sp.MouseLeave += new System.EventHandler(adq);
-			sp.MouseMove += new System.Windows.Forms.MouseEventHandler(ado);
+			sp.Click += new System.EventHandler(NavigationButton_Click);
+			sp.Enter += new System.EventHandler(Button_Enter);
+			sp.MouseLeave += new System.EventHandler(NavigationButton_MouseLeave);
+			sp.MouseMove += new System.Windows.Forms.MouseEventHandler(NavigationButton_MouseMove);
 			// 
 			// yz
 			// 
@@ -595,10 +595,10 @@ public sealed partial class OptionsForm : Form
 			yz.TextAlign = System.Drawing.ContentAlignment.BottomLeft;
 			yz.TextImageRelation = System.Windows.Forms.TextImageRelation.TextBeforeImage;
 			yz.UseVisualStyleBackColor = true;
-			yz.Click += new System.EventHandler(adz);
-			yz.Enter += new System.EventHandler(adr);
-			yz.MouseLeave += new System.EventHandler(adq);
-			yz.MouseMove += new System.Windows.Forms.MouseEventHandler(ado);
+			yz.Click += new System.EventHandler(NavigationButton_Click);
+			yz.Enter += new System.EventHandler(Button_Enter);
+			yz.MouseLeave += new System.EventHandler(NavigationButton_MouseLeave);
+			yz.MouseMove += new System.Windows.Forms.MouseEventHandler(NavigationButton_MouseMove);
 			// 
 			// sn
 			// 
@@ -630,10 +630,10 @@ public sealed partial class OptionsForm : Form
 			st.TextAlign = System.Drawing.ContentAlignment.BottomLeft;
 			st.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
 			st.UseVisualStyleBackColor = true;
-			st.Click += new System.EventHandler(aen);
-			st.Enter += new System.EventHandler(adr);
-			st.MouseLeave += new System.EventHandler(adq);
-			st.MouseMove += new System.Windows.Forms.MouseEventHandler(ado);
+			st.Click += new System.EventHandler(UpdateButton_Click);
+			st.Enter += new System.EventHandler(Button_Enter);
+			st.MouseLeave += new System.EventHandler(NavigationButton_MouseLeave);
+			st.MouseMove += new System.Windows.Forms.MouseEventHandler(NavigationButton_MouseMove);
 			// 
 			// ss
 			// 
@@ -653,10 +653,10 @@ public sealed partial class OptionsForm : Form
 			ss.TextAlign = System.Drawing.ContentAlignment.BottomLeft;
 			ss.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
 			ss.UseVisualStyleBackColor = true;
-			ss.Click += new System.EventHandler(adz);
-			ss.Enter += new System.EventHandler(adr);
-			ss.MouseLeave += new System.EventHandler(adq);
-			ss.MouseMove += new System.Windows.Forms.MouseEventHandler(ado);
+			ss.Click += new System.EventHandler(NavigationButton_Click);
+			ss.Enter += new System.EventHandler(Button_Enter);
+			ss.MouseLeave += new System.EventHandler(NavigationButton_MouseLeave);
+			ss.MouseMove += new System.Windows.Forms.MouseEventHandler(NavigationButton_MouseMove);
 			// 
 			// sd
 			// 
@@ -670,8 +670,8 @@ public sealed partial class OptionsForm : Form
 			sd.Name = StringTable.bpq(1169854333);
 			sd.Size = new System.Drawing.Size(600, 35);
 			sd.TabIndex = 1;
-			sd.Paint += new System.Windows.Forms.PaintEventHandler(ado);
-			sd.MouseDown += new System.Windows.Forms.MouseEventHandler(adp);
+			sd.Paint += new System.Windows.Forms.PaintEventHandler(TitleBar_Paint);
+			sd.MouseDown += new System.Windows.Forms.MouseEventHandler(TitleBar_MouseDown);
 			// 
 			// ut
 			// 
@@ -688,8 +688,8 @@ public sealed partial class OptionsForm : Form
 			ut.TabIndex = 8;
 			ut.Text = StringTable.bpq(1169854235);
 			ut.UseVisualStyleBackColor = false;
-			ut.Click += new System.EventHandler(adt);
-			ut.Enter += new System.EventHandler(adr);
+			ut.Click += new System.EventHandler(MinimizeButton_Click);
+			ut.Enter += new System.EventHandler(Button_Enter);
 			// 
 			// us
 			// 
@@ -708,8 +708,8 @@ public sealed partial class OptionsForm : Form
 			us.TabIndex = 7;
 			us.Text = StringTable.bpq(1169878739);
 			us.UseVisualStyleBackColor = false;
-			us.Click += new System.EventHandler(ads);
-			us.Enter += new System.EventHandler(adr);
+			us.Click += new System.EventHandler(CloseButton_Click);
+			us.Enter += new System.EventHandler(Button_Enter);
 			// 
 			// ur
 			// 
@@ -720,7 +720,7 @@ public sealed partial class OptionsForm : Form
 			ur.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
 			ur.TabIndex = 1;
 			ur.TabStop = false;
-			ur.MouseDown += new System.Windows.Forms.MouseEventHandler(adp);
+			ur.MouseDown += new System.Windows.Forms.MouseEventHandler(TitleBar_MouseDown);
 			// 
 			// acy
 			// 
@@ -735,7 +735,7 @@ public sealed partial class OptionsForm : Form
 			acz.Name = StringTable.bpq(1169853661);
 			acz.Size = new System.Drawing.Size(176, 26);
 			acz.Text = StringTable.bpq(1169853695);
-			acz.Click += new System.EventHandler(aes);
+			acz.Click += new System.EventHandler(OpenSupportLink);
 			// 
 			// se
 			// 
@@ -746,7 +746,7 @@ public sealed partial class OptionsForm : Form
 			se.Size = new System.Drawing.Size(32, 17);
 			se.TabIndex = 0;
 			se.Text = StringTable.bpq(1169881907);
-			se.MouseDown += new System.Windows.Forms.MouseEventHandler(adp);
+			se.MouseDown += new System.Windows.Forms.MouseEventHandler(TitleBar_MouseDown);
 			// 
 			// sf
 			// 
@@ -760,7 +760,7 @@ public sealed partial class OptionsForm : Form
 			sf.Name = StringTable.bpq(1169853585);
 			sf.Size = new System.Drawing.Size(600, 50);
 			sf.TabIndex = 2;
-			sf.Paint += new System.Windows.Forms.PaintEventHandler(adt);
+			sf.Paint += new System.Windows.Forms.PaintEventHandler(ButtonBar_Paint);
 			// 
 			// abx
 			// 
@@ -786,8 +786,8 @@ public sealed partial class OptionsForm : Form
 			uw.TabIndex = 2;
 			uw.Text = StringTable.bpq(1169853544);
 			uw.UseVisualStyleBackColor = false;
-			uw.Click += new System.EventHandler(ady);
-			uw.Enter += new System.EventHandler(adr);
+			uw.Click += new System.EventHandler(ApplyButton_Click);
+			uw.Enter += new System.EventHandler(Button_Enter);
 			// 
 			// uv
 			// 
@@ -804,8 +804,8 @@ public sealed partial class OptionsForm : Form
 			uv.TabIndex = 1;
 			uv.Text = StringTable.bpq(1169853465);
 			uv.UseVisualStyleBackColor = false;
-			uv.Click += new System.EventHandler(adu);
-			uv.Enter += new System.EventHandler(adr);
+			uv.Click += new System.EventHandler(CancelButton_Click);
+			uv.Enter += new System.EventHandler(Button_Enter);
 			// 
 			// sk
 			// 
@@ -823,8 +823,8 @@ public sealed partial class OptionsForm : Form
 			sk.TabIndex = 0;
 			sk.Text = StringTable.bpq(1169853503);
 			sk.UseVisualStyleBackColor = false;
-			sk.Click += new System.EventHandler(adx);
-			sk.Enter += new System.EventHandler(adr);
+			sk.Click += new System.EventHandler(OkButton_Click);
+			sk.Enter += new System.EventHandler(Button_Enter);
 			// 
 			// sg
 			// 
@@ -838,7 +838,7 @@ public sealed partial class OptionsForm : Form
 			sg.Name = StringTable.bpq(1169853490);
 			sg.Size = new System.Drawing.Size(600, 35);
 			sg.TabIndex = 3;
-			sg.Paint += new System.Windows.Forms.PaintEventHandler(adp);
+			sg.Paint += new System.Windows.Forms.PaintEventHandler(ToolBar_Paint);
 			// 
 			// acg
 			// 
@@ -870,8 +870,8 @@ public sealed partial class OptionsForm : Form
 			vk.TabIndex = 5;
 			vk.Text = StringTable.bpq(1169863435);
 			vk.UseVisualStyleBackColor = false;
-			vk.Click += new System.EventHandler(aea);
-			vk.Enter += new System.EventHandler(adr);
+			vk.Click += new System.EventHandler(MenuButton_Click);
+			vk.Enter += new System.EventHandler(Button_Enter);
 			// 
 			// sj
 			// 
@@ -915,7 +915,7 @@ public sealed partial class OptionsForm : Form
 			sl.TabIndex = 4;
 			sl.Text = StringTable.bpq(1169853882);
 			sl.UseVisualStyleBackColor = false;
-			sl.Click += new System.EventHandler(aec);
+			sl.Click += new System.EventHandler(ActivationButton_Click);
 			// 
 			// sh
 			// 
@@ -1322,8 +1322,8 @@ public sealed partial class OptionsForm : Form
 			ul.TabIndex = 3;
 			ul.Text = StringTable.bpq(1169865728);
 			ul.UseVisualStyleBackColor = false;
-			ul.Click += new System.EventHandler(aek);
-			ul.Enter += new System.EventHandler(adr);
+			ul.Click += new System.EventHandler(AboutButton_Click);
+			ul.Enter += new System.EventHandler(Button_Enter);
 			// 
 			// um
 			// 
@@ -1966,8 +1966,8 @@ public sealed partial class OptionsForm : Form
 			yp.Size = new System.Drawing.Size(38, 38);
 			yp.TabIndex = 3;
 			yp.UseVisualStyleBackColor = false;
-			yp.Click += new System.EventHandler(ado);
-			yp.Enter += new System.EventHandler(adr);
+			yp.Click += new System.EventHandler(PresetColorButton_Click);
+			yp.Enter += new System.EventHandler(Button_Enter);
 			// 
 			// yq
 			// 
@@ -1982,8 +1982,8 @@ public sealed partial class OptionsForm : Form
 			yq.Size = new System.Drawing.Size(38, 38);
 			yq.TabIndex = 2;
 			yq.UseVisualStyleBackColor = false;
-			yq.Click += new System.EventHandler(ado);
-			yq.Enter += new System.EventHandler(adr);
+			yq.Click += new System.EventHandler(PresetColorButton_Click);
+			yq.Enter += new System.EventHandler(Button_Enter);
 			// 
 			// yr
 			// 
@@ -1998,8 +1998,8 @@ public sealed partial class OptionsForm : Form
 			yr.Size = new System.Drawing.Size(38, 38);
 			yr.TabIndex = 1;
 			yr.UseVisualStyleBackColor = false;
-			yr.Click += new System.EventHandler(ado);
-			yr.Enter += new System.EventHandler(adr);
+			yr.Click += new System.EventHandler(PresetColorButton_Click);
+			yr.Enter += new System.EventHandler(Button_Enter);
 			// 
 			// ys
 			// 
@@ -2014,8 +2014,8 @@ public sealed partial class OptionsForm : Form
 			ys.Size = new System.Drawing.Size(38, 38);
 			ys.TabIndex = 0;
 			ys.UseVisualStyleBackColor = false;
-			ys.Click += new System.EventHandler(ado);
-			ys.Enter += new System.EventHandler(adr);
+			ys.Click += new System.EventHandler(PresetColorButton_Click);
+			ys.Enter += new System.EventHandler(Button_Enter);
 			// 
 			// ye
 			// 
@@ -2120,8 +2120,8 @@ public sealed partial class OptionsForm : Form
 			yv.TabIndex = 4;
 			yv.Text = StringTable.bpq(1169850539);
 			yv.UseVisualStyleBackColor = false;
-			yv.Click += new System.EventHandler(adw);
-			yv.Enter += new System.EventHandler(adr);
+			yv.Click += new System.EventHandler(ResetMarksButton_Click);
+			yv.Enter += new System.EventHandler(Button_Enter);
 			// 
 			// xp
 			// 
@@ -2450,7 +2450,7 @@ public sealed partial class OptionsForm : Form
 			abv.TabIndex = 10;
 			abv.Text = StringTable.bpq(1169857580);
 			abv.UseVisualStyleBackColor = false;
-			abv.Click += new System.EventHandler(aep);
+			abv.Click += new System.EventHandler(NewRecordViewer_Click);
 			// 
 			// zb
 			// 
@@ -2604,7 +2604,7 @@ public sealed partial class OptionsForm : Form
 			acw.TabIndex = 14;
 			acw.Text = StringTable.bpq(1169854099);
 			acw.UseVisualStyleBackColor = false;
-			acw.Click += new System.EventHandler(aer);
+			acw.Click += new System.EventHandler(ImportRecordsButton_Click);
 			// 
 			// acv
 			// 
@@ -2621,7 +2621,7 @@ public sealed partial class OptionsForm : Form
 			acv.TabIndex = 13;
 			acv.Text = StringTable.bpq(1169857146);
 			acv.UseVisualStyleBackColor = false;
-			acv.Click += new System.EventHandler(aeq);
+			acv.Click += new System.EventHandler(ExportRecordsButton_Click);
 			// 
 			// acu
 			// 
@@ -2648,7 +2648,7 @@ public sealed partial class OptionsForm : Form
 			act.TabIndex = 11;
 			act.Text = StringTable.bpq(1169857493);
 			act.UseVisualStyleBackColor = false;
-			act.Click += new System.EventHandler(aep);
+			act.Click += new System.EventHandler(NewRecordViewer_Click);
 			// 
 			// acf
 			// 
@@ -2683,8 +2683,8 @@ public sealed partial class OptionsForm : Form
 			abo.TextAlign = System.Drawing.ContentAlignment.BottomCenter;
 			abo.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
 			abo.UseVisualStyleBackColor = false;
-			abo.Click += new System.EventHandler(aej);
-			abo.Enter += new System.EventHandler(adr);
+			abo.Click += new System.EventHandler(RecordViewerButton_Click);
+			abo.Enter += new System.EventHandler(Button_Enter);
 			// 
 			// aba
 			// 
@@ -2701,7 +2701,7 @@ public sealed partial class OptionsForm : Form
 			aba.TabIndex = 6;
 			aba.Text = StringTable.bpq(1169856742);
 			aba.UseVisualStyleBackColor = false;
-			aba.Click += new System.EventHandler(aef);
+			aba.Click += new System.EventHandler(PurgeRecordsButton_Click);
 			// 
 			// abb
 			// 
@@ -2762,7 +2762,7 @@ public sealed partial class OptionsForm : Form
 			aaz.TabIndex = 7;
 			aaz.Text = StringTable.bpq(1169856551);
 			aaz.UseVisualStyleBackColor = false;
-			aaz.Click += new System.EventHandler(aeg);
+			aaz.Click += new System.EventHandler(OpenRecordFolderButton_Click);
 			// 
 			// sz
 			// 
@@ -2835,7 +2835,7 @@ public sealed partial class OptionsForm : Form
 			zo.TabIndex = 3;
 			zo.Text = StringTable.bpq(1169850539);
 			zo.UseVisualStyleBackColor = false;
-			zo.Click += new System.EventHandler(aed);
+			zo.Click += new System.EventHandler(ResetRanksButton_Click);
 			// 
 			// zp
 			// 
@@ -2852,7 +2852,7 @@ public sealed partial class OptionsForm : Form
 			zp.TabIndex = 2;
 			zp.Text = StringTable.bpq(1169856782);
 			zp.UseVisualStyleBackColor = false;
-			zp.Click += new System.EventHandler(aee);
+			zp.Click += new System.EventHandler(SaveRanksButton_Click);
 			// 
 			// zq
 			// 
@@ -3255,7 +3255,7 @@ public sealed partial class OptionsForm : Form
 			aca.TabIndex = 1;
 			aca.TabStop = true;
 			aca.Text = StringTable.bpq(1169855525);
-			aca.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(adp);
+			aca.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(OnHelpLinkClicked);
 			// 
 			// acb
 			// 
@@ -3586,7 +3586,7 @@ public sealed partial class OptionsForm : Form
 			abi.TabIndex = 55;
 			abi.TabStop = true;
 			abi.Text = StringTable.bpq(1169855332);
-			abi.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(ado);
+			abi.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(OnMinimizeLinkClicked);
 			// 
 			// xb
 			// 
@@ -3901,7 +3901,7 @@ public sealed partial class OptionsForm : Form
 			vi.Name = StringTable.bpq(1169854908);
 			vi.Size = new System.Drawing.Size(450, 415);
 			vi.TabIndex = 7;
-			vi.Paint += new System.Windows.Forms.PaintEventHandler(ads);
+			vi.Paint += new System.Windows.Forms.PaintEventHandler(PageArea_Paint);
 			// 
 			// colorDialog
 			// 
@@ -3910,7 +3910,7 @@ public sealed partial class OptionsForm : Form
 			// abc
 			// 
 			abc.Interval = 500;
-			abc.Tick += new System.EventHandler(aeh);
+			abc.Tick += new System.EventHandler(StatusTimer_Tick);
 			// 
 			// abp
 			// 
@@ -3926,19 +3926,19 @@ public sealed partial class OptionsForm : Form
 			abq.Name = StringTable.bpq(1169854885);
 			abq.Size = new System.Drawing.Size(144, 26);
 			abq.Text = StringTable.bpq(1169858443);
-			abq.Click += new System.EventHandler(ael);
+			abq.Click += new System.EventHandler(OnHistoryRequested);
 			// 
 			// abr
 			// 
 			abr.Name = StringTable.bpq(1169854838);
 			abr.Size = new System.Drawing.Size(144, 26);
 			abr.Text = StringTable.bpq(1169859373);
-			abr.Click += new System.EventHandler(aem);
+			abr.Click += new System.EventHandler(RecordsMenuItem_Click);
 			// 
 			// acq
 			// 
 			acq.Interval = 500;
-			acq.Tick += new System.EventHandler(aeo);
+			acq.Tick += new System.EventHandler(PageRequestTimer_Tick);
 			// 
 			// OptionsForm
 			// 
@@ -3960,9 +3960,9 @@ public sealed partial class OptionsForm : Form
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 			this.Text = StringTable.bpq(1169854725);
 			this.TopMost = true;
-			this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(ado);
-			this.Load += new System.EventHandler(adp);
-			this.SizeChanged += new System.EventHandler(aeb);
+			this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(OptionsForm_FormClosing);
+			this.Load += new System.EventHandler(OptionsForm_Load);
+			this.SizeChanged += new System.EventHandler(OptionsForm_SizeChanged);
 			sc.ResumeLayout(false);
 			sm.ResumeLayout(false);
 			yy.ResumeLayout(false);

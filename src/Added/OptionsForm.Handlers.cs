@@ -154,43 +154,43 @@ public sealed partial class OptionsForm
 	}
 
 	// Side bar: a dark left and a light right edge.
-	private void adq(object sender, PaintEventArgs e)
+	private void SideBar_Paint(object sender, PaintEventArgs e)
 	{
 		DrawEdges(sender, e, Color.FromArgb(166, 173, 179), 1, Color.Black, 0, Color.FromArgb(215, 222, 227), 1, Color.Black, 0);
 	}
 
 	// Navigation groups: a line under each.
-	private void adr(object sender, PaintEventArgs e)
+	private void NavigationGroup_Paint(object sender, PaintEventArgs e)
 	{
 		DrawEdges(sender, e, Color.Black, 0, Color.Black, 0, Color.Black, 0, Color.FromArgb(215, 222, 227), 1);
 	}
 
 	// Title bar: a frame in its own blue.
-	private void ado(object sender, PaintEventArgs e)
+	private void TitleBar_Paint(object sender, PaintEventArgs e)
 	{
 		Color blue = Color.FromArgb(70, 145, 208);
 		DrawEdges(sender, e, blue, 1, blue, 1, blue, 1, blue, 1);
 	}
 
 	// Button bar: the bottom of the window frame.
-	private void adt(object sender, PaintEventArgs e)
+	private void ButtonBar_Paint(object sender, PaintEventArgs e)
 	{
 		DrawEdges(sender, e, Color.FromArgb(166, 173, 179), 1, Color.FromArgb(215, 222, 227), 1, Color.FromArgb(166, 173, 179), 1, Color.FromArgb(166, 173, 179), 1);
 	}
 
 	// Tool bar: alternating greys.
-	private void adp(object sender, PaintEventArgs e)
+	private void ToolBar_Paint(object sender, PaintEventArgs e)
 	{
 		DrawEdges(sender, e, Color.FromArgb(166, 173, 179), 1, Color.FromArgb(215, 222, 227), 1, Color.FromArgb(166, 173, 179), 1, Color.FromArgb(215, 222, 227), 1);
 	}
 
 	// Page area: the right edge of the window frame.
-	private void ads(object sender, PaintEventArgs e)
+	private void PageArea_Paint(object sender, PaintEventArgs e)
 	{
 		DrawEdges(sender, e, Color.Black, 0, Color.Black, 0, Color.FromArgb(166, 173, 179), 1, Color.Black, 0);
 	}
 
-	private void ado(object sender, MouseEventArgs e)
+	private void NavigationButton_MouseMove(object sender, MouseEventArgs e)
 	{
 		((Button)sender).FlatAppearance.BorderColor = Color.FromArgb(255, 168, 136);
 	}
@@ -198,7 +198,7 @@ public sealed partial class OptionsForm
 	/// <summary>
 	/// Only the selected navigation button keeps the highlight after the pointer leaves.
 	/// </summary>
-	private void adq(object sender, EventArgs e)
+	private void NavigationButton_MouseLeave(object sender, EventArgs e)
 	{
 		Button button = (Button)sender;
 		button.FlatAppearance.BorderColor = selectedButton == button ? Color.FromArgb(255, 168, 136) : Color.FromArgb(238, 243, 246);
@@ -207,22 +207,22 @@ public sealed partial class OptionsForm
 	/// <summary>
 	/// Focus goes to the button outside the visible area, so no focus frame is drawn.
 	/// </summary>
-	private void adr(object sender, EventArgs e)
+	private void Button_Enter(object sender, EventArgs e)
 	{
 		td.Focus();
 	}
 
-	private void adp(object sender, MouseEventArgs e)
+	private void TitleBar_MouseDown(object sender, MouseEventArgs e)
 	{
 		Bootstrapper.DragWindow(Handle.ToInt32());
 	}
 
-	private void adt(object sender, EventArgs e)
+	private void MinimizeButton_Click(object sender, EventArgs e)
 	{
 		WindowState = FormWindowState.Minimized;
 	}
 
-	private void ads(object sender, EventArgs e)
+	private void CloseButton_Click(object sender, EventArgs e)
 	{
 		WindowManager.PreviewForm = null;
 		Dispose();
@@ -231,7 +231,7 @@ public sealed partial class OptionsForm
 	/// <summary>
 	/// Apply: the copies go back into SessionState's settings, which are saved.
 	/// </summary>
-	private void ady(object sender, EventArgs e)
+	private void ApplyButton_Click(object sender, EventArgs e)
 	{
 		CopySettings(gameSettings, SessionState.Instance.MarkSettings);
 		CopySettings(chessSettings, SessionState.Instance.DisplaySettings);
@@ -242,22 +242,22 @@ public sealed partial class OptionsForm
 	}
 
 	// Cancel: the copies are dropped.
-	private void adu(object sender, EventArgs e)
+	private void CancelButton_Click(object sender, EventArgs e)
 	{
 		Close();
 	}
 
 	// OK: apply, then close.
-	private void adx(object sender, EventArgs e)
+	private void OkButton_Click(object sender, EventArgs e)
 	{
-		ady(sender, e);
+		ApplyButton_Click(sender, e);
 		Close();
 	}
 
 	/// <summary>
 	/// Restores the default mark layout at once, as the rank reset writes at once.
 	/// </summary>
-	private void adw(object sender, EventArgs e)
+	private void ResetMarksButton_Click(object sender, EventArgs e)
 	{
 		SessionState.Instance.CustomMarks = new ViewerSettings().CustomMark.Split(',');
 	}
@@ -265,7 +265,7 @@ public sealed partial class OptionsForm
 	/// <summary>
 	/// Every preset colour button gives its own colour to the background.
 	/// </summary>
-	private void ado(object sender, EventArgs e)
+	private void PresetColorButton_Click(object sender, EventArgs e)
 	{
 		Button button = (Button)sender;
 		chessSettings.Style = StringTable.bpq(1169877327);
@@ -274,7 +274,7 @@ public sealed partial class OptionsForm
 	}
 
 	// Load: the status timer and the page-request timer start.
-	private void adp(object sender, EventArgs e)
+	private void OptionsForm_Load(object sender, EventArgs e)
 	{
 		abc.Enabled = true;
 		acq.Enabled = true;
@@ -284,7 +284,7 @@ public sealed partial class OptionsForm
 	/// Moves the highlight to the clicked navigation button and brings forward the page whose
 	/// caption it carries; another caption only moves the highlight.
 	/// </summary>
-	private void adz(object sender, EventArgs e)
+	private void NavigationButton_Click(object sender, EventArgs e)
 	{
 		if (this.selectedButton != null)
 		{
@@ -360,12 +360,12 @@ public sealed partial class OptionsForm
 		}
 	}
 
-	private void aea(object sender, EventArgs e)
+	private void MenuButton_Click(object sender, EventArgs e)
 	{
 		this.abp.Show(Control.MousePosition);
 	}
 
-	private void aeb(object sender, EventArgs e)
+	private void OptionsForm_SizeChanged(object sender, EventArgs e)
 	{
 		// Only a maximized window is changed.
 		if (base.WindowState == FormWindowState.Maximized)
@@ -377,7 +377,7 @@ public sealed partial class OptionsForm
 	/// <summary>
 	/// Opens the activation window once a game client is attached; one instance only.
 	/// </summary>
-	private void aec(object sender, EventArgs e)
+	private void ActivationButton_Click(object sender, EventArgs e)
 	{
 		if (!SessionState.Instance.IsBusy)
 		{
@@ -398,7 +398,7 @@ public sealed partial class OptionsForm
 	/// Resets: each default name is written under its index key and shown in its box. The rank
 	/// file must exist.
 	/// </summary>
-	private void aed(object sender, EventArgs e)
+	private void ResetRanksButton_Click(object sender, EventArgs e)
 	{
 		string text = SessionState.Instance.ProgramDataFolder + StringTable.Get(1799684004);
 		if (System.IO.File.Exists(text))
@@ -414,7 +414,7 @@ public sealed partial class OptionsForm
 		MessageBox.Show(StringTable.Get(1799684062));
 	}
 
-	private void aee(object sender, EventArgs e)
+	private void SaveRanksButton_Click(object sender, EventArgs e)
 	{
 		string text = SessionState.Instance.ProgramDataFolder + StringTable.Get(1799684004);
 		if (System.IO.File.Exists(text))
@@ -433,7 +433,7 @@ public sealed partial class OptionsForm
 	/// After confirmation, records 183 or more whole days old are removed from the record file.
 	/// Refused while the record viewer is open. A failure is shown instead of the completion message.
 	/// </summary>
-	private void aef(object sender, EventArgs e)
+	private void PurgeRecordsButton_Click(object sender, EventArgs e)
 	{
 		if (reportForm != null)
 		{
@@ -473,7 +473,7 @@ public sealed partial class OptionsForm
 		MessageBox.Show(StringTable.Get(1799667955), StringTable.Get(1799667844), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 	}
 
-	private void aeg(object sender, EventArgs e)
+	private void OpenRecordFolderButton_Click(object sender, EventArgs e)
 	{
 		try
 		{
@@ -494,7 +494,7 @@ public sealed partial class OptionsForm
 	/// Enables the activation button once a client is attached; for a member it unlocks the member
 	/// pages and stops.
 	/// </summary>
-	private void aeh(object sender, EventArgs e)
+	private void StatusTimer_Tick(object sender, EventArgs e)
 	{
 		if (!this.sl.Enabled && SessionState.Instance.IsBusy)
 		{
@@ -518,7 +518,7 @@ public sealed partial class OptionsForm
 	/// <summary>
 	/// Members only: one record viewer, placed 150 pixels in from the right edge.
 	/// </summary>
-	private void aej(object sender, EventArgs e)
+	private void RecordViewerButton_Click(object sender, EventArgs e)
 	{
 		if (SessionState.Instance.Mode != 1)
 		{
@@ -546,19 +546,19 @@ public sealed partial class OptionsForm
 		}
 	}
 
-	private void aek(object sender, EventArgs e)
+	private void AboutButton_Click(object sender, EventArgs e)
 	{
 		AboutForm aboutForm = new AboutForm();
 		aboutForm.ShowDialog();
 		aboutForm.Dispose();
 	}
 
-	private void ael(object sender, EventArgs e)
+	private void OnHistoryRequested(object sender, EventArgs e)
 	{
 		this.sp.PerformClick();
 	}
 
-	private void aem(object sender, EventArgs e)
+	private void RecordsMenuItem_Click(object sender, EventArgs e)
 	{
 		this.yz.PerformClick();
 	}
@@ -566,7 +566,7 @@ public sealed partial class OptionsForm
 	/// <summary>
 	/// One update window; an open one is only activated.
 	/// </summary>
-	private void aen(object sender, EventArgs e)
+	private void UpdateButton_Click(object sender, EventArgs e)
 	{
 		if (WindowManager.ResultForm == null)
 		{
@@ -581,7 +581,7 @@ public sealed partial class OptionsForm
 	/// Runs the page request once: 2 and 3 click their buttons, 4 the records page, any other
 	/// positive value the home page.
 	/// </summary>
-	private void aeo(object sender, EventArgs e)
+	private void PageRequestTimer_Tick(object sender, EventArgs e)
 	{
 		if (WindowManager.RetryCount > 0)
 		{
@@ -604,7 +604,7 @@ public sealed partial class OptionsForm
 		}
 	}
 
-	private void aep(object sender, EventArgs e)
+	private void NewRecordViewer_Click(object sender, EventArgs e)
 	{
 		// A new, untracked viewer on every call.
 		DataViewerForm viewerForm = new DataViewerForm(null);
@@ -614,7 +614,7 @@ public sealed partial class OptionsForm
 	/// <summary>
 	/// Copies the record file to the chosen name with a fixed suffix; an existing target fails.
 	/// </summary>
-	private void aeq(object sender, EventArgs e)
+	private void ExportRecordsButton_Click(object sender, EventArgs e)
 	{
 		if (reportForm != null)
 		{
@@ -640,7 +640,7 @@ public sealed partial class OptionsForm
 	/// <summary>
 	/// After confirmation, the chosen file replaces the record file.
 	/// </summary>
-	private void aer(object sender, EventArgs e)
+	private void ImportRecordsButton_Click(object sender, EventArgs e)
 	{
 		if (reportForm != null)
 		{
@@ -667,23 +667,23 @@ public sealed partial class OptionsForm
 		}
 	}
 
-	private void aes(object sender, EventArgs e)
+	private void OpenSupportLink(object sender, EventArgs e)
 	{
 		Bootstrapper.HandleCommand(StringTable.Get(1169859548));
 	}
 
-	private void ado(object sender, LinkLabelLinkClickedEventArgs e)
+	private void OnMinimizeLinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
 	{
 		Bootstrapper.HandleCommand(StringTable.Get(1799654076));
 		base.WindowState = FormWindowState.Minimized;
 	}
 
-	private void adp(object sender, LinkLabelLinkClickedEventArgs e)
+	private void OnHelpLinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
 	{
 		Bootstrapper.HandleCommand(StringTable.Get(1799667908));
 	}
 
-	private void ado(object sender, FormClosingEventArgs e)
+	private void OptionsForm_FormClosing(object sender, FormClosingEventArgs e)
 	{
 		WindowManager.PreviewForm = null;
 		base.Dispose();

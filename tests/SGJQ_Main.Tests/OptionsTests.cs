@@ -189,7 +189,7 @@ public class OptionsTests : IDisposable
         state.Mode = 1;
         WriteRecords(state.LogFilePath, 200, 183, 10);
         OptionsForm form = Open();
-        Tick(form, "aeh");
+        Tick(form, "StatusTimer_Tick");
         using (Answer())
         {
             Click(form, "aba");
@@ -207,7 +207,7 @@ public class OptionsTests : IDisposable
         WriteRecords(state.LogFilePath, 5);
         string target = Path.Combine(Path.GetTempPath(), "export" + Guid.NewGuid().ToString("N"));
         OptionsForm form = Open();
-        Tick(form, "aeh");
+        Tick(form, "StatusTimer_Tick");
         using (Answer(target))
         {
             Click(form, "acv");
@@ -231,7 +231,7 @@ public class OptionsTests : IDisposable
         StartTests.StartSession();
         OptionsForm form = Open();
         WindowManager.RetryCount = 2;
-        Tick(form, "aeo");
+        Tick(form, "PageRequestTimer_Tick");
 
         Assert.Same(C<Panel>(form, "vq"), C<FlowLayoutPanel>(form, "vi").Controls[0]);
         Assert.Equal(0, WindowManager.RetryCount);
