@@ -54,8 +54,7 @@ public sealed class DisplaySettings : BindableBase
 		{
 			// Sizes outside 28 to 36 fall back to 30 instead of throwing, so a bad stored value
 			// still gives a usable size. For example, 40 becomes 30 and 36 stays 36.
-			bool flag = value < 28 || value > 36;
-			if (flag)
+			if (value < 28 || value > 36)
 			{
 				value = 30;
 			}

@@ -30,8 +30,7 @@ internal sealed class IniFileHelper
 
 	internal static void EnsureFileExists(string filePath)
 	{
-		bool flag = !File.Exists(filePath);
-		if (flag)
+		if (!File.Exists(filePath))
 		{
 			// The stream is closed at once so the file is not left locked for the profile API
 			// calls that follow.

@@ -26,9 +26,8 @@ internal static class Program
 	/// </summary>
 	internal static string ReadXmlValue(string section, string key)
 	{
-		bool flag = !File.Exists(string.Empty);
 		string result;
-		if (flag)
+		if (!File.Exists(string.Empty))
 		{
 			result = string.Empty;
 		}
@@ -37,8 +36,7 @@ internal static class Program
 			XmlDocument xmlDocument = new XmlDocument();
 			xmlDocument.Load(string.Empty);
 			XmlNode xmlNode = xmlDocument.SelectSingleNode(StringTable.bpq(1169874936) + section + StringTable.bpq(1169874936) + key);
-			bool flag2 = xmlNode != null;
-			if (flag2)
+			if (xmlNode != null)
 			{
 				SessionState.Instance.InitializeState();
 				result = xmlNode.InnerText;
@@ -57,8 +55,7 @@ internal static class Program
 	/// </summary>
 	internal static void WriteXmlValue(string section, string key, string value)
 	{
-		bool flag = !File.Exists(string.Empty);
-		if (flag)
+		if (!File.Exists(string.Empty))
 		{
 			SessionState.Instance.InitializeState();
 			Program.CreateXmlFile(string.Empty);
@@ -66,22 +63,19 @@ internal static class Program
 		XmlDocument xmlDocument = new XmlDocument();
 		xmlDocument.Load(string.Empty);
 		XmlNode xmlNode = xmlDocument.SelectSingleNode(StringTable.bpq(1169874936) + section + StringTable.bpq(1169874936) + key);
-		bool flag2 = xmlNode != null;
-		if (flag2)
+		if (xmlNode != null)
 		{
 			SessionState.Instance.InitializeState();
 			xmlNode.InnerText = value;
 		}
 		else
 		{
-			bool flag3 = xmlDocument.SelectSingleNode(StringTable.bpq(1169874936) + section) == null;
-			if (flag3)
+			if (xmlDocument.SelectSingleNode(StringTable.bpq(1169874936) + section) == null)
 			{
 				SessionState.Instance.InitializeState();
 				xmlDocument.SelectSingleNode(string.Empty).AppendChild(xmlDocument.CreateElement(section));
 			}
-			bool flag4 = xmlDocument.SelectSingleNode(StringTable.bpq(1169874936) + section + StringTable.bpq(1169874936) + key) == null;
-			if (flag4)
+			if (xmlDocument.SelectSingleNode(StringTable.bpq(1169874936) + section + StringTable.bpq(1169874936) + key) == null)
 			{
 				SessionState.Instance.InitializeState();
 				XmlNode xmlNode2 = xmlDocument.CreateElement(key);
@@ -133,15 +127,13 @@ internal static class Program
 		// This must run before the first window is created, or it throws
 		// InvalidOperationException.
 		Application.SetCompatibleTextRenderingDefault(false);
-		bool flag = args.Length != 0 && File.Exists(args[0]);
-		if (flag)
+		if (args.Length != 0 && File.Exists(args[0]))
 		{
 			FileInfo fileInfo = new FileInfo(args[0]);
 			string extension = fileInfo.Extension;
 			// Extension includes the leading dot and keeps its case, so the comparison is
 			// case-sensitive.
-			bool flag2 = extension == StringTable.bpq(1169874928) || extension == StringTable.bpq(1169874922) || extension == StringTable.bpq(1169878723) || extension == StringTable.bpq(1169874844);
-			if (flag2)
+			if (extension == StringTable.bpq(1169874928) || extension == StringTable.bpq(1169874922) || extension == StringTable.bpq(1169878723) || extension == StringTable.bpq(1169874844))
 			{
 				AppStorage.ActiveFolder = args[0];
 				Application.Run(new MainForm3());
@@ -154,8 +146,7 @@ internal static class Program
 		}
 		// The count includes this process, so more than one means another copy is running. The
 		// prompt appears only in that case, and answering No exits with code 0.
-		bool flag3 = Process.GetProcessesByName(Path.GetFileNameWithoutExtension(Application.ExecutablePath)).Length > 1 && MessageBox.Show(StringTable.bpq(1169874863), StringTable.bpq(1169881014), MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk) == DialogResult.No;
-		if (flag3)
+		if (Process.GetProcessesByName(Path.GetFileNameWithoutExtension(Application.ExecutablePath)).Length > 1 && MessageBox.Show(StringTable.bpq(1169874863), StringTable.bpq(1169881014), MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk) == DialogResult.No)
 		{
 			Environment.Exit(0);
 		}

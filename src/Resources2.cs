@@ -17,8 +17,7 @@ internal sealed class Resources2
 
 	internal static ResourceManager GetResourceManager()
 	{
-		bool flag = Resources2.resourceManager == null;
-		if (flag)
+		if (Resources2.resourceManager == null)
 		{
 			Resources2.resourceManager = new ResourceManager(StringTable.bpq(1169870949), typeof(Resources2).Assembly);
 		}
