@@ -431,7 +431,8 @@ public sealed partial class OptionsForm
 
 	/// <summary>
 	/// After confirmation, records 183 or more whole days old are removed from the record file.
-	/// Refused while the record viewer is open. A failure is shown instead of the completion message.
+	/// Refused while the record viewer is open. A failure is shown instead of the completion
+	/// message.
 	/// </summary>
 	private void PurgeRecordsButton_Click(object sender, EventArgs e)
 	{

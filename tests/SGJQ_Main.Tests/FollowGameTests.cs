@@ -8,8 +8,8 @@ using System.Windows.Forms;
 using Xunit;
 
 /// <summary>
-/// Following a running game, against the game stand-in stubs/gameclient.c, which each
-/// test starts in its step-per-line mode.
+/// Following a running game, against the game stand-in stubs/gameclient.c, which each test starts
+/// in its step-per-line mode.
 /// </summary>
 public class FollowGameTests : IDisposable
 {
