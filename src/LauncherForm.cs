@@ -302,7 +302,7 @@ public sealed class LauncherForm : Form
     private void LauncherForm_Activated(object sender, System.EventArgs e)
     {
         //更新按钮说明
-        if (SessionState.Instance.MarkSettings.PanelType != StringTable.bpq(1169869733))
+        if (SessionState.Instance.MarkSettings.PanelType == StringTable.bpq(1169869733))
         {
             // The caption is recomputed from PanelType each time the menu becomes active.
             aiButton.Text = StringTable.Get(1169859200);

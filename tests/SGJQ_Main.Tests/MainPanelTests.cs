@@ -251,6 +251,12 @@ public class MainPanelTests : IDisposable
         Assert.Null(MessageOf((Button)Find(menu, "beb")));
         Assert.Equal(new System.Drawing.Point(210, 220), WindowManager.SearchForm.Location);
         WindowManager.SearchForm.Close();
+
+        // Turned on, the AI button keeps its caption when the menu is opened again.
+        WindowManager.PreviewForm = null;
+        Assert.Null(MessageOf((Button)Find(menu, "bek")));
+        typeof(Form).GetMethod("OnActivated", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(menu, new object[] { EventArgs.Empty });
+        Assert.Equal(StringTable.Get(1169859200), Find(menu, "bek").Text);
     }
 
     /// <summary>
